@@ -112,8 +112,7 @@ public static class Program
             for (int rank = 0; rank < ranks.Length; rank++)
             {
                 GameObject card = Create(ranks[rank] + "_" + suit, cardWidth, cardHeight, away);
-                Type script = Type.GetType(scriptRanks[rank] + "_" + suit);
-                if (game && script != null) card.AddComponent(script);
+                if (game) card.AddComponent(Type.GetType(scriptRanks[rank] + "_" + suit));
             }
         if (!game) Create("back", cardWidth, cardHeight, away);
         for (int back = 1; back <= (game ? 53 : 11); back++) Create("back" + back, cardWidth, cardHeight, away);

@@ -39,4 +39,55 @@ public class Game
     }
 
     public static setup Setup { get { return GameObject.Find("deck").components.OfType<setup>().Single(); } }
+
+    public static readonly string[] AllCards = new[] { "clubs", "diamonds", "hearts", "spades" }
+        .SelectMany(suit => new[] { "2", "3", "4", "5", "6", "7", "8", "9", "10", "J", "Q", "K", "A" }.Select(rank => rank + "_" + suit)).ToArray();
+
+    // The deck's number of a card, as setup.SelectCard reads it.
+    static int Number(setup game, string card)
+    {
+        for (game.randomNum = 1; ; game.randomNum++)
+        {
+            game.SelectCard(game.randomNum);
+            if (game.card.name == card) return (int)game.randomNum;
+        }
+    }
+
+    // After a deal: every card back in the deck, then this floor card and these hands, laid out as the deal lays them; the player's turn.
+    public void Arrange(string floor, string[] human, string[] computer)
+    {
+        setup game = Setup;
+        var deck = new Vector3(game.deckPosX, game.deckPosY, game.deckPosZ);
+        foreach (string card in AllCards) GameObject.Find(card).transform.position = deck;
+        for (int i = 0; i < game.backHand.length; i++) ((GameObject)game.backHand[i]).transform.position = deck;
+        game.drawnCards = new UnityScript.Lang.Array();
+        game.computerHand = new UnityScript.Lang.Array();
+        game.computerHandNames = new UnityScript.Lang.Array();
+        game.backHand = new UnityScript.Lang.Array();
+        setup.humanHand = new UnityScript.Lang.Array();
+
+        setup.floorCard = GameObject.Find(floor);
+        setup.floorCard.transform.position = new Vector3(setup.fPosX, setup.fPosY, setup.fPosZ--);
+        game.drawnCards.push(Number(game, floor));
+        for (int i = 0; i < human.Length; i++)
+        {
+            setup.humanHand.push(GameObject.Find(human[i]));
+            GameObject.Find(human[i]).transform.position = new Vector3(game.hPosX + i * game.hIncPos, game.hPosY, game.hPosZ - i);
+            game.drawnCards.push(Number(game, human[i]));
+        }
+        for (int i = 0; i < computer.Length; i++)
+        {
+            int number = Number(game, computer[i]);
+            game.computerHand.push(GameObject.Find(computer[i]));
+            game.computerHandNames.push(computer[i]);
+            game.backHand.push(game.backs[number]);
+            GameObject.Find(computer[i]).transform.position = new Vector3(game.cPosX + i * game.cIncPos, game.cPosY, game.cPosZ);
+            ((GameObject)game.backs[number]).transform.position = new Vector3(game.cPosX + i * game.cIncPos, game.cPosY, game.cPosZ - 1);
+            game.drawnCards.push(number);
+        }
+        setup.humanCardNumber = human.Length;
+        game.computerCardNumber = computer.Length;
+        game.totalCards = 1 + human.Length + computer.Length;
+        setup.turn = 0;
+    }
 }

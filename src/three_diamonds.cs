@@ -1,0 +1,82 @@
+using System.Collections;
+using UnityEngine;
+
+[System.Serializable]
+// Three of diamonds
+public class three_diamonds : MonoBehaviour
+{
+	public bool flag;
+	public AudioClip throww;
+	public AudioClip illegal;
+	public IEnumerator OnMouseDown()
+	{
+		//Flags
+		if (setup.turn==0) if (transform.position.y<0) {
+	
+	flag = false;
+	{	if (setup.floorCard == GameObject.Find("3_spades") || setup.floorCard == GameObject.Find("3_hearts") || 
+		 setup.floorCard == GameObject.Find("3_clubs")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("2_diamonds")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("4_diamonds")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("5_diamonds")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("6_diamonds")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("7_diamonds")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("8_diamonds")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("9_diamonds")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("10_diamonds")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("J_diamonds")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("Q_diamonds")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("K_diamonds")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("A_diamonds")
+		) flag = true;
+	}
+	if (flag && (!(setup.isPenalty))){
+			setup.floorCard = GameObject.Find("3_diamonds");
+			setup.humanCardNumber--;
+			setup.floorCardOwner = "human";
+			setup.turn = 1;
+			var startPoint = transform.position;
+			var startTime = Time.time;
+			StartCoroutine(setup.MoveCard(setup.floorCard, startPoint, new Vector3(setup.fPosX, setup.fPosY, setup.fPosZ), setup.speed));
+			setup.fPosZ-=1;
+			audio.clip = throww;
+			audio.Play();
+			//we need to remove this card from our hand
+			GameObject cardToThrow = null;
+			GameObject tempCard = null;
+			 int removeIndex = 0;
+			for ( var iter = 0; iter < setup.humanHand.length; iter++ )
+			{
+				tempCard = (GameObject)setup.humanHand[iter];
+				if (tempCard.gameObject.name == "3_diamonds")
+				{
+					cardToThrow = tempCard;
+					removeIndex = iter;
+				}
+			}	
+			setup.humanHand.RemoveAt(removeIndex);
+        yield return new WaitForSeconds ( setup.delay );
+		setup.isDelayOver = true;
+		}
+		else{
+			print("Invalid move");
+			audio.clip = illegal;
+			audio.Play();
+			}
+		}
+		else print("Not your card");
+		
+	}
+}

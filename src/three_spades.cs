@@ -1,0 +1,82 @@
+using System.Collections;
+using UnityEngine;
+
+[System.Serializable]
+// Three of spades
+public class three_spades : MonoBehaviour
+{
+	public bool flag;
+	public AudioClip throww;
+	public AudioClip illegal;
+	public IEnumerator OnMouseDown()
+	{
+		//Flags
+		if (setup.turn==0) if (transform.position.y<0) {
+	
+	flag = false;
+	{	if (setup.floorCard == GameObject.Find("3_hearts") || setup.floorCard == GameObject.Find("3_diamonds") || 
+		 setup.floorCard == GameObject.Find("3_clubs")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("2_spades")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("4_spades")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("5_spades")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("6_spades")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("7_spades")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("8_spades")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("9_spades")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("10_spades")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("J_spades")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("Q_spades")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("K_spades")
+		) flag = true;
+	if (setup.floorCard == GameObject.Find("A_spades")
+		) flag = true;
+	}
+	if (flag && (!(setup.isPenalty))){
+			setup.floorCard = GameObject.Find("3_spades");
+			setup.humanCardNumber--;
+			setup.floorCardOwner = "human";
+			setup.turn = 1;
+			var startPoint = transform.position;
+			var startTime = Time.time;
+			StartCoroutine(setup.MoveCard(setup.floorCard, startPoint, new Vector3(setup.fPosX, setup.fPosY, setup.fPosZ), setup.speed));
+			setup.fPosZ-=1;
+			audio.clip = throww;
+			audio.Play();
+			//we need to remove this card from our hand
+			GameObject cardToThrow = null;
+			GameObject tempCard = null;
+			 int removeIndex = 0;
+			for ( var iter = 0; iter < setup.humanHand.length; iter++ )
+			{
+				tempCard = (GameObject)setup.humanHand[iter];
+				if (tempCard.gameObject.name == "3_spades")
+				{
+					cardToThrow = tempCard;
+					removeIndex = iter;
+				}
+			}	
+			setup.humanHand.RemoveAt(removeIndex);
+        yield return new WaitForSeconds ( setup.delay );
+		setup.isDelayOver = true;
+		}
+		else{
+			print("Invalid move");
+			audio.clip = illegal;
+			audio.Play();
+			}
+		}
+		else print("Not your card");
+		
+	}
+}
