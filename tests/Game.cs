@@ -44,7 +44,7 @@ public class Game
         .SelectMany(suit => new[] { "2", "3", "4", "5", "6", "7", "8", "9", "10", "J", "Q", "K", "A" }.Select(rank => rank + "_" + suit)).ToArray();
 
     // The deck's number of a card, as setup.SelectCard reads it.
-    static int Number(setup game, string card)
+    public static int Number(setup game, string card)
     {
         for (game.randomNum = 1; ; game.randomNum++)
         {
@@ -89,5 +89,7 @@ public class Game
         game.computerCardNumber = computer.Length;
         game.totalCards = 1 + human.Length + computer.Length;
         setup.turn = 0;
+        setup.isPenalty = false;
+        setup.penaltyCount = 0;
     }
 }

@@ -20,6 +20,7 @@ public class A_clubs : MonoBehaviour
 		{
 			if (!(base.transform.position.y >= 0))
 			{
+				flag = false;
 				if (setup.floorCard == GameObject.Find("A_spades") || setup.floorCard == GameObject.Find("A_hearts") || setup.floorCard == GameObject.Find("A_diamonds"))
 				{
 					flag = true;

@@ -20,6 +20,7 @@ public class A_diamonds : MonoBehaviour
 		{
 			if (!(base.transform.position.y >= 0))
 			{
+				flag = false;
 				if (setup.floorCard == GameObject.Find("A_spades") || setup.floorCard == GameObject.Find("A_hearts") || setup.floorCard == GameObject.Find("A_clubs"))
 				{
 					flag = true;

@@ -20,6 +20,7 @@ public class A_spades : MonoBehaviour
 		{
 			if (!(base.transform.position.y >= 0))
 			{
+				flag = false;
 				if (setup.floorCard == GameObject.Find("A_hearts") || setup.floorCard == GameObject.Find("A_diamonds") || setup.floorCard == GameObject.Find("A_clubs"))
 				{
 					flag = true;

@@ -78,10 +78,10 @@ public class J_clubs : MonoBehaviour
 		{
 			if (!(base.transform.position.y >= 0))
 			{
-				isClicked = true;
 				flag = true;
 				if (flag && !setup.isPenalty)
 				{
+					isClicked = true;
 					setup.floorCard = GameObject.Find("J_clubs");
 					setup.humanCardNumber--;
 					setup.floorCardOwner = "human";

@@ -11,6 +11,7 @@ public class five_clubs : MonoBehaviour {
 		if(setup.turn == 0)
 			if(transform.position.y < 0)
 			{
+				flag = false;
 				if(setup.floorCard == GameObject.Find("5_spades") || setup.floorCard == GameObject.Find("5_hearts") || setup.floorCard == GameObject.Find("5_diamonds"))
 					flag = true;
 				if(setup.floorCard == GameObject.Find("2_clubs"))

@@ -11,6 +11,7 @@ public class five_hearts : MonoBehaviour {
 		if(setup.turn == 0)
 			if(transform.position.y < 0)
 			{
+				flag = false;
 				if(setup.floorCard == GameObject.Find("5_spades") || setup.floorCard == GameObject.Find("5_diamonds") || setup.floorCard == GameObject.Find("5_clubs"))
 					flag = true;
 				if(setup.floorCard == GameObject.Find("2_hearts"))

@@ -12,6 +12,7 @@ public class five_spades : MonoBehaviour {
 			if(setup.turn == 0)
 				if(transform.position.y < 0)
 				{	
+					flag = false;
 					if(setup.floorCard == GameObject.Find("5_hearts") || setup.floorCard == GameObject.Find("5_diamonds") || setup.floorCard == GameObject.Find("5_clubs"))
 						flag = true;
 					if(setup.floorCard == GameObject.Find("2_spades"))

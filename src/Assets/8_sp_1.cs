@@ -12,6 +12,7 @@ public class eight_spades : MonoBehaviour {
 			{
 				GameObject cardToThrow;
 				float startTime;
+				flag = false;
 				if(setup.floorCard == GameObject.Find("8_hearts") || setup.floorCard == GameObject.Find("8_diamonds") || setup.floorCard == GameObject.Find("8_clubs"))
 					flag = true;
 				if(setup.floorCard == GameObject.Find("2_spades"))

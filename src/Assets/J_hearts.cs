@@ -52,10 +52,10 @@ public class J_hearts : MonoBehaviour {
 	void OnMouseDown() {
 		if (setup.turn == 0){
 			if(!(transform.position.y >= 0)){	//limit the choice when in hand
-				isClicked = true;
 				flag = true;
 				if(flag){	//check if this card is legal
 					if(!setup.isPenalty){	//check if someone is request a penalty
+						isClicked = true;
 						setup.floorCard = GameObject.Find("J_hearts");	//move the card to the middle
 						setup.humanCardNumber--;	//decrease the hand number
 						setup.floorCardOwner = "human";

@@ -53,10 +53,10 @@ public class J_spades : MonoBehaviour {
 	void OnMouseDown() {
 		if (setup.turn == 0){
 			if(!(transform.position.y >= 0)){	//if this card is in the hand
-				isClicked = true;	//activate the legal option buttons
 				flag = true;
 				if(flag){	//check if this card is legal
 					if(!setup.isPenalty){	//check if someone is request a penalty
+						isClicked = true;	//activate the legal option buttons
 						setup.floorCard = GameObject.Find("J_spades");	//move the to the middle
 						setup.humanCardNumber--;	//decrease the hand number
 						setup.floorCardOwner = "human";

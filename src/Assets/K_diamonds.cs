@@ -10,6 +10,7 @@ public class K_diamonds : MonoBehaviour {
 		if (setup.turn == 0){
 			if(!(transform.position.y >= 0)){	//limit the choice when in hand
 			
+				flag = false;
 				if(setup.floorCard == GameObject.Find("K_spades") || setup.floorCard == GameObject.Find("K_hearts") || setup.floorCard == GameObject.Find("K_clubs")){	//if the floor card is a K
 					flag = true;
 				}

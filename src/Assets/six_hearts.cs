@@ -9,6 +9,7 @@ public class six_hearts : UnityEngine.MonoBehaviour {
 	public IEnumerator OnMouseDown() {
 		if(setup.turn == 0) {
 			if(((UnityEngine.Component)(this)).transform.position.y >= 0 == false) {
+				flag = false;
 				if(((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("6_spades")))) || ((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("6_diamonds")))) || ((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("6_clubs")))))
 					flag = true;
 				if((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("2_hearts"))))

@@ -1047,6 +1047,7 @@ public class setup : MonoBehaviour {
                         
                         floorCard = card7;
                         computerHand.RemoveAt(tempIndex);
+                        computerCardNumber--;
                         computerHandNames.RemoveAt(tempIndex);
                         helperBack = (GameObject)backHand[tempIndex];
                         backHand.RemoveAt(tempIndex);
@@ -1553,7 +1554,7 @@ public class setup : MonoBehaviour {
     }
 
     public IEnumerator HumanPick(int quantity) {
-        for (var i=0; i < quantity; i++){
+        for (var i=0; i < quantity && totalCards < 52; i++){
             randomNum = Random.Range(1,53);
             while (Search(drawnCards, (int)randomNum)) randomNum = Random.Range(1,53);
             SelectCard(randomNum);
@@ -1578,7 +1579,7 @@ public class setup : MonoBehaviour {
     }
     
     public void ComputerPick(int quantity) {
-        for (var i=0; i < quantity; i++){
+        for (var i=0; i < quantity && totalCards < 52; i++){
             randomNum = Random.Range(1,53);
             while (Search(drawnCards, (int)randomNum)) randomNum = Random.Range(1,53);
             SelectCard(randomNum);

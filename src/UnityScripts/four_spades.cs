@@ -13,6 +13,7 @@ public class four_spades : MonoBehaviour
 	{
 		if (setup.turn == 0)
 			if (transform.position.y < 0) {
+				flag = false;
 				if (setup.floorCard == GameObject.Find ("4_hearts") || setup.floorCard == GameObject.Find ("4_diamonds") || setup.floorCard == GameObject.Find ("4_clubs"))
 					flag = true;
 				if (setup.floorCard == GameObject.Find ("2_spades"))

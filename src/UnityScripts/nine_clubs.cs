@@ -13,6 +13,7 @@ public class nine_clubs : MonoBehaviour
 	{
 		if (setup.turn == 0)
 			if (transform.position.y < 0) {
+				flag = false;
 				if (setup.floorCard == GameObject.Find ("9_spades") || setup.floorCard == GameObject.Find ("9_hearts") || setup.floorCard == GameObject.Find ("9_diamonds"))
 					flag = true;
 				if (setup.floorCard == GameObject.Find ("2_clubs"))

@@ -13,6 +13,7 @@ public class nine_hearts : MonoBehaviour
 	{
 		if (setup.turn == 0)
 			if (transform.position.y < 0) {
+				flag = false;
 				if (setup.floorCard == GameObject.Find ("9_spades") || setup.floorCard == GameObject.Find ("9_diamonds") || setup.floorCard == GameObject.Find ("9_clubs"))
 					flag = true;
 				if (setup.floorCard == GameObject.Find ("2_hearts"))

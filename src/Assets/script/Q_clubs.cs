@@ -16,6 +16,7 @@ public class Q_clubs : MonoBehaviour
         {
             if (transform.position.y < 0)
             {
+                flag = false;
                 if (setup.floorCard == GameObject.Find("Q_spades") || setup.floorCard == GameObject.Find("Q_hearts") || setup.floorCard == GameObject.Find("Q_diamonds"))
                     flag = true;
 

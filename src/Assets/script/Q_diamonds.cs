@@ -17,6 +17,7 @@ public class Q_diamonds : MonoBehaviour
         {
             if (transform.position.y < 0)
             {
+                flag = false;
                 if (setup.floorCard == GameObject.Find("Q_spades") || setup.floorCard == GameObject.Find("Q_hearts") || setup.floorCard == GameObject.Find("Q_clubs"))
                     flag = true;
 

@@ -18,6 +18,7 @@ public class Q_spades : MonoBehaviour
         {
             if (transform.position.y < 0)
             {
+                flag = false;
                 if (setup.floorCard == GameObject.Find("Q_hearts") || setup.floorCard == GameObject.Find("Q_diamonds") || setup.floorCard == GameObject.Find("Q_clubs"))
                     flag = true;
 
