@@ -2,10 +2,12 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
+// The card scripts (job 10).
 public class CardTests
 {
+    // Played with the 3s: thrown on their suit or another 3, refused elsewhere, and only from the hand.
     [Fact]
-    public void Three_goes_on_its_suit_or_another_three_and_is_refused_elsewhere()
+    public void Card_is_thrown_on_a_match_refused_elsewhere_and_only_from_the_hand()
     {
         var game = Game.Dealt();
         game.Arrange("9_hearts", new[] { "3_hearts", "3_clubs", "3_diamonds" }, new[] { "5_clubs", "3_spades", "9_diamonds" });
@@ -19,6 +21,7 @@ public class CardTests
         string refused = game.Do("click 3_diamonds");
         Assert.Contains("Invalid move\nsound: illegal", refused);
         Assert.Equal(new object[] { GameObject.Find("3_diamonds") }, new[] { setup.humanHand[0] });
+        Assert.Contains("Not your card", game.Do("click 9_diamonds"));
     }
 
     // Each card's own script: thrown on its suit or rank (a Jack on anything), refused elsewhere,
