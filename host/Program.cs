@@ -1,7 +1,6 @@
 // The host: it plays Unity's part for the game's scripts in src/. It builds each scene in code,
 // runs the frames at 30 a second of game time, takes typed commands and prints the screen.
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using UnityEngine;
