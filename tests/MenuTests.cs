@@ -57,6 +57,15 @@ public class MenuTests
         foreach (string part in new[] { "Legal Moves", "7's Speciality", "8's Speciality", "Jack's Speciality", "will be the winner" })
             Assert.Contains(part, rules);
         Assert.Contains("[menu]", game.Do("escape"));
+
+        game.Do("press rulesButton");
+        for (int frame = 0; frame < 3; frame++) // Escape held down a little longer than a frame: back on the menu, not quit
+        {
+            Input.escape = true;
+            Engine.Frame(null);
+        }
+        Assert.False(Application.quit);
+        Assert.Equal("menu", Engine.scene);
     }
 
     [Fact]

@@ -75,6 +75,7 @@ namespace UnityEngine
             GUI.boxes.Clear();
             GUI.buttons.Clear();
             foreach (MonoBehaviour s in scripts) Send(s, "OnGUI");
+            Input.escapeBefore = Input.escape;
             Input.escape = Input.mouse = false;
             GUI.pressed = null;
             Time.time += step * Time.timeScale;

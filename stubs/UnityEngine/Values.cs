@@ -62,7 +62,7 @@ namespace UnityEngine
 
     public static class Input
     {
-        internal static bool escape, mouse;
+        internal static bool escape, escapeBefore, mouse; // escapeBefore: Escape was down the frame before
 
         public static bool GetKey(KeyCode key)
         {
@@ -71,7 +71,7 @@ namespace UnityEngine
 
         public static bool GetKeyDown(KeyCode key)
         {
-            return escape;
+            return escape && !escapeBefore;
         }
 
         public static bool GetMouseButtonDown(int button)

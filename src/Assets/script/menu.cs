@@ -53,7 +53,7 @@ public class menu : MonoBehaviour
 
     public void Update()
     {
-        if (Input.GetKey(KeyCode.Escape))
+        if (Input.GetKeyDown(KeyCode.Escape))
             Application.Quit();
     }
 
