@@ -148,6 +148,9 @@ public class GameTests
         Assert.Equal("J_spades", setup.floorCard.name);
         Assert.Contains("middle:  option_spades deck", screen);
         Assert.Equal(0, setup.turn);
+
+        game.Arrange("9_hearts", new[] { "2_hearts", "K_hearts" }, new[] { "J_clubs", "4_spades", "5_diamonds" });
+        Assert.Matches("New suit is now: (diamonds|spades)", game.Do("click 2_hearts")); // on a tie, a suit it holds
     }
 
     [Fact]

@@ -1140,9 +1140,9 @@ public class setup : MonoBehaviour {
                                     }
                                     
                                     newSuit = "clubs";
-                                    if (clubsCountD > diamondsCountD && clubsCountD > heartsCountD && clubsCountD > spadesCountD) newSuit = "clubs";
-                                    else if (diamondsCountD > clubsCountD && diamondsCountD > heartsCountD && diamondsCountD > spadesCountD) newSuit = "diamonds";
-                                    else if (heartsCountD > clubsCountD && heartsCountD > diamondsCountD && heartsCountD > spadesCountD) newSuit = "hearts";
+                                    if (clubsCountD >= diamondsCountD && clubsCountD >= heartsCountD && clubsCountD >= spadesCountD) newSuit = "clubs";
+                                    else if (diamondsCountD >= clubsCountD && diamondsCountD >= heartsCountD && diamondsCountD >= spadesCountD) newSuit = "diamonds";
+                                    else if (heartsCountD >= clubsCountD && heartsCountD >= diamondsCountD && heartsCountD >= spadesCountD) newSuit = "hearts";
                                     else if (spadesCountD > clubsCountD && spadesCountD > diamondsCountD && spadesCountD > heartsCountD) newSuit = "spades";
                                     
                                     print("New suit is now: " + newSuit);
