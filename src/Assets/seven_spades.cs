@@ -8,32 +8,32 @@ public class seven_spades : UnityEngine.MonoBehaviour {
 	
 	public IEnumerator OnMouseDown() {
 		if(setup.turn == 0) {
-			if(((UnityEngine.Component)(this)).transform.position.y >= 0 == false) {
-				if(((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("7_hearts")))) || ((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("7_diamonds")))) || ((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("7_clubs")))))
+			if(transform.position.y >= 0 == false) {
+				if(setup.floorCard == UnityEngine.GameObject.Find("7_hearts") || setup.floorCard == UnityEngine.GameObject.Find("7_diamonds") || setup.floorCard == UnityEngine.GameObject.Find("7_clubs"))
 					flag = true;
-				if((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("2_spades"))))
+				if(setup.floorCard == UnityEngine.GameObject.Find("2_spades"))
 					flag = true;
-				if((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("3_spades"))))
+				if(setup.floorCard == UnityEngine.GameObject.Find("3_spades"))
 					flag = true;
-				if((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("4_spades"))))
+				if(setup.floorCard == UnityEngine.GameObject.Find("4_spades"))
 					flag = true;
-				if((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("5_spades"))))
+				if(setup.floorCard == UnityEngine.GameObject.Find("5_spades"))
 					flag = true;
-				if((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("6_spades"))))
+				if(setup.floorCard == UnityEngine.GameObject.Find("6_spades"))
 					flag = true;
-				if((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("8_spades"))))
+				if(setup.floorCard == UnityEngine.GameObject.Find("8_spades"))
 					flag = true;
-				if((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("9_spades"))))
+				if(setup.floorCard == UnityEngine.GameObject.Find("9_spades"))
 					flag = true;
-				if((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("10_spades"))))
+				if(setup.floorCard == UnityEngine.GameObject.Find("10_spades"))
 					flag = true;
-				if((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("J_spades"))))
+				if(setup.floorCard == UnityEngine.GameObject.Find("J_spades"))
 					flag = true;
-				if((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("Q_spades"))))
+				if(setup.floorCard == UnityEngine.GameObject.Find("Q_spades"))
 					flag = true;
-				if((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("K_spades"))))
+				if(setup.floorCard == UnityEngine.GameObject.Find("K_spades"))
 					flag = true;
-				if((UnityEngine.Object)(setup.floorCard) == ((UnityEngine.Object)(UnityEngine.GameObject.Find("A_spades"))))
+				if(setup.floorCard == UnityEngine.GameObject.Find("A_spades"))
 					flag = true;
 				if(flag) {
 					setup.floorCard = UnityEngine.GameObject.Find("7_spades");
@@ -41,12 +41,12 @@ public class seven_spades : UnityEngine.MonoBehaviour {
 					setup.floorCardOwner = "human";
 					setup.turn = 1;
 					setup.penaltyCount++;
-					UnityEngine.Vector3 startPoint = ((UnityEngine.Component)(this)).transform.position;
+					UnityEngine.Vector3 startPoint = transform.position;
 					float startTime = UnityEngine.Time.time;
 					StartCoroutine(setup.MoveCard(setup.floorCard, startPoint, new UnityEngine.Vector3(setup.fPosX, setup.fPosY, setup.fPosZ), setup.speed));
 					setup.fPosZ -= 1;
-					((UnityEngine.Component)(this)).audio.clip = seven;
-					((UnityEngine.Component)(this)).audio.Play();
+					audio.clip = seven;
+					audio.Play();
 					UnityEngine.GameObject cardToThrow = null;
 					UnityEngine.GameObject tempCard = null;
 					int removeIndex = 0;
@@ -54,31 +54,25 @@ public class seven_spades : UnityEngine.MonoBehaviour {
 					for(;
 					iter < setup.humanHand.length;
 					iter++) {
-						object r = setup.humanHand[iter];
-						if(r is UnityEngine.GameObject == false)
-							r = Boo.Lang.Runtime.RuntimeServices.Coerce(r, typeof(UnityEngine.GameObject));
-						tempCard = ((UnityEngine.GameObject)(r));
-						if(((UnityEngine.Object)(tempCard.gameObject)).name == "7_spades") {
+						tempCard = (UnityEngine.GameObject)setup.humanHand[iter];
+						if(tempCard.gameObject.name == "7_spades") {
 							cardToThrow = tempCard;
 							removeIndex = iter;
 						}
 					}
 					
-					(setup.humanHand).RemoveAt(removeIndex);
+					setup.humanHand.RemoveAt(removeIndex);
 					yield return new UnityEngine.WaitForSeconds(setup.delay);
 					setup.isDelayOver = true;
 				}
 				else {
 					UnityEngine.MonoBehaviour.print("Invalid move");
-					((UnityEngine.Component)(this)).audio.clip = illegal;
-					((UnityEngine.Component)(this)).audio.Play();
+					audio.clip = illegal;
+					audio.Play();
 				}
 			}
 			else
 				UnityEngine.MonoBehaviour.print("Not your card");
 		}
-	}
-	
-	public void Main() {
 	}
 }
