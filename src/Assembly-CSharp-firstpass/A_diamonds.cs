@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -91,12 +90,7 @@ public class A_diamonds : MonoBehaviour
 					int iter = 0;
 					while (iter < setup.humanHand.length)
 					{
-						object handItem = setup.humanHand[iter];
-						if (!(handItem is GameObject))
-						{
-							handItem = RuntimeServices.Coerce(handItem, typeof(GameObject));
-						}
-						tempCard = (GameObject)handItem;
+						tempCard = (GameObject)setup.humanHand[iter];
 						if (tempCard.gameObject.name == "A_diamonds")
 						{
 							cardToThrow = tempCard;
@@ -121,9 +115,5 @@ public class A_diamonds : MonoBehaviour
 			}
 		}
 		yield break;
-	}
-
-	public virtual void Main()
-	{
 	}
 }

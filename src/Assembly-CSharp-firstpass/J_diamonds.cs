@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -59,16 +58,16 @@ public class J_diamonds : MonoBehaviour
 		screenBotPoint = Camera.main.ScreenToWorldPoint(new Vector3(0f, 0f, 0f)).y;
 		screenTopPoint = Camera.main.ScreenToWorldPoint(new Vector3(0f, Screen.height, 0f)).y;
 		posX = screenLeftPoint + 30f;
-		posY = (float)(Screen.height / 2) - 60f;
+		posY = Screen.height / 2 - 60f;
 		clubsPos = new Rect(posX, posY, 60f, 60f);
 		posX = screenLeftPoint + 90f;
-		posY = (float)(Screen.height / 2) - 60f;
+		posY = Screen.height / 2 - 60f;
 		diamondsPos = new Rect(posX, posY, 60f, 60f);
 		posX = screenLeftPoint + 30f;
-		posY = (float)(Screen.height / 2);
+		posY = Screen.height / 2;
 		heartsPos = new Rect(posX, posY, 60f, 60f);
 		posX = screenLeftPoint + 90f;
-		posY = (float)(Screen.height / 2);
+		posY = Screen.height / 2;
 		spadesPos = new Rect(posX, posY, 60f, 60f);
 	}
 
@@ -96,12 +95,7 @@ public class J_diamonds : MonoBehaviour
 					int removeIndex = 0;
 					for (int i = 0; i < setup.humanHand.length; i++)
 					{
-						object handItem = setup.humanHand[i];
-						if (!(handItem is GameObject))
-						{
-							handItem = RuntimeServices.Coerce(handItem, typeof(GameObject));
-						}
-						tempCard = (GameObject)handItem;
+						tempCard = (GameObject)setup.humanHand[i];
 						if (tempCard.gameObject.name == "J_diamonds")
 						{
 							cardToThrow = tempCard;
@@ -177,9 +171,5 @@ public class J_diamonds : MonoBehaviour
 				StartCoroutine(setup.Delay(setup.delay));
 			}
 		}
-	}
-
-	public virtual void Main()
-	{
 	}
 }
