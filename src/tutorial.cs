@@ -80,52 +80,43 @@ public class tutorial : MonoBehaviour {
       deckPosY = 0;
       deckPosZ = 52;
       
-      var ultraX = deckPosX;
       var ultraXvector = GameObject.Find("deck").transform.position;
-      ultraXvector.x = ultraX;
+      ultraXvector.x = deckPosX;
       GameObject.Find("deck").transform.position = ultraXvector;
       
-      var ultraY = deckPosY;
       var ultraYvector = GameObject.Find("deck").transform.position;
-      ultraYvector.y = ultraY;
+      ultraYvector.y = deckPosY;
       GameObject.Find("deck").transform.position = ultraYvector;
       
-      var ultraZ = -5;
       var ultraZvector = GameObject.Find("deck").transform.position;
-      ultraZvector.z = ultraZ;
+      ultraZvector.z = -5;
       GameObject.Find("deck").transform.position = ultraZvector;
       
-      var ultraX1 = deckPosX;
       var ultraXvector1 = GameObject.Find("back").transform.position;
-      ultraXvector1.x = ultraX1;
+      ultraXvector1.x = deckPosX;
       GameObject.Find("back").transform.position = ultraXvector1;
       
-      var ultraY1 = deckPosY;
       var ultraYvector1 = GameObject.Find("back").transform.position;
-      ultraYvector1.y = ultraY1;
+      ultraYvector1.y = deckPosY;
       GameObject.Find("back").transform.position = ultraYvector1;
       
-      var ultraZ1 = -4;
       var ultraZvector1 = GameObject.Find("back").transform.position;
-      ultraZvector1.z = ultraZ1;
+      ultraZvector1.z = -4;
       GameObject.Find("back").transform.position = ultraZvector1;
       
       
       
       //2_clubs
-      var ultraX2 = deckPosX;
       var ultraXvector2 = GameObject.Find("2_clubs").transform.position;
-      ultraXvector2.x = ultraX2;
+      ultraXvector2.x = deckPosX;
       GameObject.Find("2_clubs").transform.position = ultraXvector2;
       
-      var ultraY2 = deckPosY;
       var ultraYvector2 = GameObject.Find("2_clubs").transform.position;
-      ultraYvector2.y = ultraY2;
+      ultraYvector2.y = deckPosY;
       GameObject.Find("2_clubs").transform.position = ultraYvector2;
       
-      var ultraZ2 = deckPosZ;
       var ultraZvector2 = GameObject.Find("2_clubs").transform.position;
-      ultraZvector2.z = ultraZ2;
+      ultraZvector2.z = deckPosZ;
       GameObject.Find("2_clubs").transform.position = ultraZvector2;
       //2_clubs
       
@@ -133,55 +124,46 @@ public class tutorial : MonoBehaviour {
       
       
       //2_diamonds
-      var ultraX3 = deckPosX;
       var ultraXvector3 = GameObject.Find("2_diamonds").transform.position;
-      ultraXvector3.x = ultraX3;
+      ultraXvector3.x = deckPosX;
       GameObject.Find("2_diamonds").transform.position = ultraXvector3;
       
-      var ultraY3 = deckPosY;
       var ultraYvector3 = GameObject.Find("2_diamonds").transform.position;
-      ultraYvector3.y = ultraY3;
+      ultraYvector3.y = deckPosY;
       GameObject.Find("2_diamonds").transform.position = ultraYvector3;
       
-      var ultraZ3 = deckPosZ;
       var ultraZvector3 = GameObject.Find("2_diamonds").transform.position;
-      ultraZvector3.z = ultraZ3;
+      ultraZvector3.z = deckPosZ;
       GameObject.Find("2_diamonds").transform.position = ultraZvector3;
       //2_diamonds
       
       
       //2_hearts
-      var ultraX4 = deckPosX;
       var ultraXvector4 = GameObject.Find("2_hearts").transform.position;
-      ultraXvector4.x = ultraX4;
+      ultraXvector4.x = deckPosX;
       GameObject.Find("2_hearts").transform.position = ultraXvector4;
       
-      var ultraY4 = deckPosY;
       var ultraYvector4 = GameObject.Find("2_hearts").transform.position;
-      ultraYvector4.y = ultraY4;
+      ultraYvector4.y = deckPosY;
       GameObject.Find("2_hearts").transform.position = ultraYvector4;
       
-      var ultraZ4 = deckPosZ;
       var ultraZvector4 = GameObject.Find("2_hearts").transform.position;
-      ultraZvector4.z = ultraZ4;
+      ultraZvector4.z = deckPosZ;
       GameObject.Find("2_hearts").transform.position = ultraZvector4;
       //2_hearts
       
       
       //2_spades
-      var ultraX5 = deckPosX;
       var ultraXvector5 = GameObject.Find("2_spades").transform.position;
-      ultraXvector5.x = ultraX5;
+      ultraXvector5.x = deckPosX;
       GameObject.Find("2_spades").transform.position = ultraXvector5;
       
-      var ultraY5 = deckPosY;
       var ultraYvector5 = GameObject.Find("2_spades").transform.position;
-      ultraYvector5.y = ultraY5;
+      ultraYvector5.y = deckPosY;
       GameObject.Find("2_spades").transform.position = ultraYvector5;
       
-      var ultraZ5 = deckPosZ;
       var ultraZvector5 = GameObject.Find("2_spades").transform.position;
-      ultraZvector5.z = ultraZ5;
+      ultraZvector5.z = deckPosZ;
       GameObject.Find("2_spades").transform.position = ultraZvector5;
       //2_spades
       
@@ -189,130 +171,109 @@ public class tutorial : MonoBehaviour {
       
       
       //3_clubs
-      var ultraX6 = deckPosX;
       var ultraXvector6 = GameObject.Find("3_clubs").transform.position;
-      ultraXvector6.x = ultraX6;
+      ultraXvector6.x = deckPosX;
       GameObject.Find("3_clubs").transform.position = ultraXvector6;
       
-      var ultraY6 = deckPosY;
       var ultraYvector6 = GameObject.Find("3_clubs").transform.position;
-      ultraYvector6.y = ultraY6;
+      ultraYvector6.y = deckPosY;
       GameObject.Find("3_clubs").transform.position = ultraYvector6;
       
-      var ultraZ6 = deckPosZ;
       var ultraZvector6 = GameObject.Find("3_clubs").transform.position;
-      ultraZvector6.z = ultraZ6;
+      ultraZvector6.z = deckPosZ;
       GameObject.Find("3_clubs").transform.position = ultraZvector6;
       //3_clubs
       
       
       
       //3_diamonds
-      var ultraX7 = deckPosX;
       var ultraXvector7 = GameObject.Find("3_diamonds").transform.position;
-      ultraXvector7.x = ultraX7;
+      ultraXvector7.x = deckPosX;
       GameObject.Find("3_diamonds").transform.position = ultraXvector7;
       
-      var ultraY7 = deckPosY;
       var ultraYvector7 = GameObject.Find("3_diamonds").transform.position;
-      ultraYvector7.y = ultraY7;
+      ultraYvector7.y = deckPosY;
       GameObject.Find("3_diamonds").transform.position = ultraYvector7;
       
-      var ultraZ7 = deckPosZ;
       var ultraZvector7 = GameObject.Find("3_diamonds").transform.position;
-      ultraZvector7.z = ultraZ7;
+      ultraZvector7.z = deckPosZ;
       GameObject.Find("3_diamonds").transform.position = ultraZvector7;
       //3_diamonds
       
       
       //3_hearts
-      var ultraX8 = deckPosX;
       var ultraXvector8 = GameObject.Find("3_hearts").transform.position;
-      ultraXvector8.x = ultraX8;
+      ultraXvector8.x = deckPosX;
       GameObject.Find("3_hearts").transform.position = ultraXvector8;
       
-      var ultraY8 = deckPosY;
       var ultraYvector8 = GameObject.Find("3_hearts").transform.position;
-      ultraYvector8.y = ultraY8;
+      ultraYvector8.y = deckPosY;
       GameObject.Find("3_hearts").transform.position = ultraYvector8;
       
-      var ultraZ8 = deckPosZ;
       var ultraZvector8 = GameObject.Find("3_hearts").transform.position;
-      ultraZvector8.z = ultraZ8;
+      ultraZvector8.z = deckPosZ;
       GameObject.Find("3_hearts").transform.position = ultraZvector8;
       //3_hearts
       
       
       //3_spades
-      var ultraX9 = deckPosX;
       var ultraXvector9 = GameObject.Find("3_spades").transform.position;
-      ultraXvector9.x = ultraX9;
+      ultraXvector9.x = deckPosX;
       GameObject.Find("3_spades").transform.position = ultraXvector9;
       
-      var ultraY9 = deckPosY;
       var ultraYvector9 = GameObject.Find("3_spades").transform.position;
-      ultraYvector9.y = ultraY9;
+      ultraYvector9.y = deckPosY;
       GameObject.Find("3_spades").transform.position = ultraYvector9;
       
-      var ultraZ9 = deckPosZ;
       var ultraZvector9 = GameObject.Find("3_spades").transform.position;
-      ultraZvector9.z = ultraZ9;
+      ultraZvector9.z = deckPosZ;
       GameObject.Find("3_spades").transform.position = ultraZvector9;
       //3_spades
       
       
       
       //4_clubs
-      var ultraX10 = deckPosX;
       var ultraXvector10 = GameObject.Find("4_clubs").transform.position;
-      ultraXvector10.x = ultraX10;
+      ultraXvector10.x = deckPosX;
       GameObject.Find("4_clubs").transform.position = ultraXvector10;
       
-      var ultraY10 = deckPosY;
       var ultraYvector10 = GameObject.Find("4_clubs").transform.position;
-      ultraYvector10.y = ultraY10;
+      ultraYvector10.y = deckPosY;
       GameObject.Find("4_clubs").transform.position = ultraYvector10;
       
-      var ultraZ10 = deckPosZ;
       var ultraZvector10 = GameObject.Find("4_clubs").transform.position;
-      ultraZvector10.z = ultraZ10;
+      ultraZvector10.z = deckPosZ;
       GameObject.Find("4_clubs").transform.position = ultraZvector10;
       //4_clubs
       
       
       //4_diamonds
-      var ultraX11 = deckPosX;
       var ultraXvector11 = GameObject.Find("4_diamonds").transform.position;
-      ultraXvector11.x = ultraX11;
+      ultraXvector11.x = deckPosX;
       GameObject.Find("4_diamonds").transform.position = ultraXvector11;
       
-      var ultraY11 = deckPosY;
       var ultraYvector11 = GameObject.Find("4_diamonds").transform.position;
-      ultraYvector11.y = ultraY11;
+      ultraYvector11.y = deckPosY;
       GameObject.Find("4_diamonds").transform.position = ultraYvector11;
       
-      var ultraZ11 = deckPosZ;
       var ultraZvector11 = GameObject.Find("4_diamonds").transform.position;
-      ultraZvector11.z = ultraZ11;
+      ultraZvector11.z = deckPosZ;
       GameObject.Find("4_diamonds").transform.position = ultraZvector11;
       //4_diamonds
       
       
       
       //4_hearts
-      var ultraX12 = deckPosX;
       var ultraXvector12 = GameObject.Find("4_hearts").transform.position;
-      ultraXvector12.x = ultraX12;
+      ultraXvector12.x = deckPosX;
       GameObject.Find("4_hearts").transform.position = ultraXvector12;
       
-      var ultraY12 = deckPosY;
       var ultraYvector12 = GameObject.Find("4_hearts").transform.position;
-      ultraYvector12.y = ultraY12;
+      ultraYvector12.y = deckPosY;
       GameObject.Find("4_hearts").transform.position = ultraYvector12;
       
-      var ultraZ12 = deckPosZ;
       var ultraZvector12 = GameObject.Find("4_hearts").transform.position;
-      ultraZvector12.z = ultraZ12;
+      ultraZvector12.z = deckPosZ;
       GameObject.Find("4_hearts").transform.position = ultraZvector12;
       //4_hearts
       
@@ -320,165 +281,138 @@ public class tutorial : MonoBehaviour {
       
       
       //4_spades
-      var ultraX13 = deckPosX;
       var ultraXvector13 = GameObject.Find("4_spades").transform.position;
-      ultraXvector13.x = ultraX13;
+      ultraXvector13.x = deckPosX;
       GameObject.Find("4_spades").transform.position = ultraXvector13;
       
-      var ultraY13 = deckPosY;
       var ultraYvector13 = GameObject.Find("4_spades").transform.position;
-      ultraYvector13.y = ultraY13;
+      ultraYvector13.y = deckPosY;
       GameObject.Find("4_spades").transform.position = ultraYvector13;
       
-      var ultraZ13 = deckPosZ;
       var ultraZvector13 = GameObject.Find("4_spades").transform.position;
-      ultraZvector13.z = ultraZ13;
+      ultraZvector13.z = deckPosZ;
       GameObject.Find("4_spades").transform.position = ultraZvector13;
       //4_spades
       
       
       
       //5_clubs
-      var ultraX14 = deckPosX;
       var ultraXvector14 = GameObject.Find("5_clubs").transform.position;
-      ultraXvector14.x = ultraX14;
+      ultraXvector14.x = deckPosX;
       GameObject.Find("5_clubs").transform.position = ultraXvector14;
       
-      var ultraY14 = deckPosY;
       var ultraYvector14 = GameObject.Find("5_clubs").transform.position;
-      ultraYvector14.y = ultraY14;
+      ultraYvector14.y = deckPosY;
       GameObject.Find("5_clubs").transform.position = ultraYvector14;
       
-      var ultraZ14 = deckPosZ;
       var ultraZvector14 = GameObject.Find("5_clubs").transform.position;
-      ultraZvector14.z = ultraZ14;
+      ultraZvector14.z = deckPosZ;
       GameObject.Find("5_clubs").transform.position = ultraZvector14;
       //5_clubs
       
       
       //5_diamonds
-      var ultraX15 = deckPosX;
       var ultraXvector15 = GameObject.Find("5_diamonds").transform.position;
-      ultraXvector15.x = ultraX15;
+      ultraXvector15.x = deckPosX;
       GameObject.Find("5_diamonds").transform.position = ultraXvector15;
       
-      var ultraY15 = deckPosY;
       var ultraYvector15 = GameObject.Find("5_diamonds").transform.position;
-      ultraYvector15.y = ultraY15;
+      ultraYvector15.y = deckPosY;
       GameObject.Find("5_diamonds").transform.position = ultraYvector15;
       
-      var ultraZ15 = deckPosZ;
       var ultraZvector15 = GameObject.Find("5_diamonds").transform.position;
-      ultraZvector15.z = ultraZ15;
+      ultraZvector15.z = deckPosZ;
       GameObject.Find("5_diamonds").transform.position = ultraZvector15;
       //5_diamonds
       
       
       //5_hearts
-      var ultraX16 = deckPosX;
       var ultraXvector16 = GameObject.Find("5_hearts").transform.position;
-      ultraXvector16.x = ultraX16;
+      ultraXvector16.x = deckPosX;
       GameObject.Find("5_hearts").transform.position = ultraXvector16;
       
-      var ultraY16 = deckPosY;
       var ultraYvector16 = GameObject.Find("5_hearts").transform.position;
-      ultraYvector16.y = ultraY16;
+      ultraYvector16.y = deckPosY;
       GameObject.Find("5_hearts").transform.position = ultraYvector16;
       
-      var ultraZ16 = deckPosZ;
       var ultraZvector16 = GameObject.Find("5_hearts").transform.position;
-      ultraZvector16.z = ultraZ16;
+      ultraZvector16.z = deckPosZ;
       GameObject.Find("5_hearts").transform.position = ultraZvector16;
       //5_hearts
       
       
       //5_spades
-      var ultraX17 = deckPosX;
       var ultraXvector17 = GameObject.Find("5_spades").transform.position;
-      ultraXvector17.x = ultraX17;
+      ultraXvector17.x = deckPosX;
       GameObject.Find("5_spades").transform.position = ultraXvector17;
       
-      var ultraY17 = deckPosY;
       var ultraYvector17 = GameObject.Find("5_spades").transform.position;
-      ultraYvector17.y = ultraY17;
+      ultraYvector17.y = deckPosY;
       GameObject.Find("5_spades").transform.position = ultraYvector17;
       
-      var ultraZ17 = deckPosZ;
       var ultraZvector17 = GameObject.Find("5_spades").transform.position;
-      ultraZvector17.z = ultraZ17;
+      ultraZvector17.z = deckPosZ;
       GameObject.Find("5_spades").transform.position = ultraZvector17;
       //5_spades
       
       
       
       //6_clubs
-      var ultraX18 = deckPosX;
       var ultraXvector18 = GameObject.Find("6_clubs").transform.position;
-      ultraXvector18.x = ultraX18;
+      ultraXvector18.x = deckPosX;
       GameObject.Find("6_clubs").transform.position = ultraXvector18;
       
-      var ultraY18 = deckPosY;
       var ultraYvector18 = GameObject.Find("6_clubs").transform.position;
-      ultraYvector18.y = ultraY18;
+      ultraYvector18.y = deckPosY;
       GameObject.Find("6_clubs").transform.position = ultraYvector18;
       
-      var ultraZ18 = deckPosZ;
       var ultraZvector18 = GameObject.Find("6_clubs").transform.position;
-      ultraZvector18.z = ultraZ18;
+      ultraZvector18.z = deckPosZ;
       GameObject.Find("6_clubs").transform.position = ultraZvector18;
       //6_clubs
       
       
       //6_diamonds
-      var ultraX19 = deckPosX;
       var ultraXvector19 = GameObject.Find("6_diamonds").transform.position;
-      ultraXvector19.x = ultraX19;
+      ultraXvector19.x = deckPosX;
       GameObject.Find("6_diamonds").transform.position = ultraXvector19;
       
-      var ultraY19 = deckPosY;
       var ultraYvector19 = GameObject.Find("6_diamonds").transform.position;
-      ultraYvector19.y = ultraY19;
+      ultraYvector19.y = deckPosY;
       GameObject.Find("6_diamonds").transform.position = ultraYvector19;
       
-      var ultraZ19 = deckPosZ;
       var ultraZvector19 = GameObject.Find("6_diamonds").transform.position;
-      ultraZvector19.z = ultraZ19;
+      ultraZvector19.z = deckPosZ;
       GameObject.Find("6_diamonds").transform.position = ultraZvector19;
       //6_diamonds
       
       
       //6_hearts
-      var ultraX20 = deckPosX;
       var ultraXvector20 = GameObject.Find("6_hearts").transform.position;
-      ultraXvector20.x = ultraX20;
+      ultraXvector20.x = deckPosX;
       GameObject.Find("6_hearts").transform.position = ultraXvector20;
       
-      var ultraY20 = deckPosY;
       var ultraYvector20 = GameObject.Find("6_hearts").transform.position;
-      ultraYvector20.y = ultraY20;
+      ultraYvector20.y = deckPosY;
       GameObject.Find("6_hearts").transform.position = ultraYvector20;
       
-      var ultraZ20 = deckPosZ;
       var ultraZvector20 = GameObject.Find("6_hearts").transform.position;
-      ultraZvector20.z = ultraZ20;
+      ultraZvector20.z = deckPosZ;
       GameObject.Find("6_hearts").transform.position = ultraZvector20;
       //6_hearts
       
       
       //6_spades
-      var ultraX21 = deckPosX;
       var ultraXvector21 = GameObject.Find("6_spades").transform.position;
-      ultraXvector21.x = ultraX21;
+      ultraXvector21.x = deckPosX;
       GameObject.Find("6_spades").transform.position = ultraXvector21;
       
-      var ultraY21 = deckPosY;
       var ultraYvector21 = GameObject.Find("6_spades").transform.position;
-      ultraYvector21.y = ultraY21;
+      ultraYvector21.y = deckPosY;
       GameObject.Find("6_spades").transform.position = ultraYvector21;
       
-      var ultraZ21 = deckPosZ;
       var ultraZvector21 = GameObject.Find("6_spades").transform.position;
-      ultraZvector21.z = ultraZ21;
+      ultraZvector21.z = deckPosZ;
       GameObject.Find("6_spades").transform.position = ultraZvector21;
       //6_spades
       
@@ -486,276 +420,231 @@ public class tutorial : MonoBehaviour {
       
       
       //7_clubs
-      var ultraX22 = deckPosX;
       var ultraXvector22 = GameObject.Find("7_clubs").transform.position;
-      ultraXvector22.x = ultraX22;
+      ultraXvector22.x = deckPosX;
       GameObject.Find("7_clubs").transform.position = ultraXvector22;
       
-      var ultraY22 = deckPosY;
       var ultraYvector22 = GameObject.Find("7_clubs").transform.position;
-      ultraYvector22.y = ultraY22;
+      ultraYvector22.y = deckPosY;
       GameObject.Find("7_clubs").transform.position = ultraYvector22;
       
-      var ultraZ22 = deckPosZ;
       var ultraZvector22 = GameObject.Find("7_clubs").transform.position;
-      ultraZvector22.z = ultraZ22;
+      ultraZvector22.z = deckPosZ;
       GameObject.Find("7_clubs").transform.position = ultraZvector22;
       //7_clubs
       
       
       //7_diamonds
-      var ultraX23 = deckPosX;
       var ultraXvector23 = GameObject.Find("7_diamonds").transform.position;
-      ultraXvector23.x = ultraX23;
+      ultraXvector23.x = deckPosX;
       GameObject.Find("7_diamonds").transform.position = ultraXvector23;
       
-      var ultraY23 = deckPosY;
       var ultraYvector23 = GameObject.Find("7_diamonds").transform.position;
-      ultraYvector23.y = ultraY23;
+      ultraYvector23.y = deckPosY;
       GameObject.Find("7_diamonds").transform.position = ultraYvector23;
       
-      var ultraZ23 = deckPosZ;
       var ultraZvector23 = GameObject.Find("7_diamonds").transform.position;
-      ultraZvector23.z = ultraZ23;
+      ultraZvector23.z = deckPosZ;
       GameObject.Find("7_diamonds").transform.position = ultraZvector23;
       //7_diamonds
       
       
       //7_hearts
-      var ultraX24 = deckPosX;
       var ultraXvector24 = GameObject.Find("7_hearts").transform.position;
-      ultraXvector24.x = ultraX24;
+      ultraXvector24.x = deckPosX;
       GameObject.Find("7_hearts").transform.position = ultraXvector24;
       
-      var ultraY24 = deckPosY;
       var ultraYvector24 = GameObject.Find("7_hearts").transform.position;
-      ultraYvector24.y = ultraY24;
+      ultraYvector24.y = deckPosY;
       GameObject.Find("7_hearts").transform.position = ultraYvector24;
       
-      var ultraZ24 = deckPosZ;
       var ultraZvector24 = GameObject.Find("7_hearts").transform.position;
-      ultraZvector24.z = ultraZ24;
+      ultraZvector24.z = deckPosZ;
       GameObject.Find("7_hearts").transform.position = ultraZvector24;
       //7_hearts
       
       
       
       //7_spades
-      var ultraX25 = deckPosX;
       var ultraXvector25 = GameObject.Find("7_spades").transform.position;
-      ultraXvector25.x = ultraX25;
+      ultraXvector25.x = deckPosX;
       GameObject.Find("7_spades").transform.position = ultraXvector25;
       
-      var ultraY25 = deckPosY;
       var ultraYvector25 = GameObject.Find("7_spades").transform.position;
-      ultraYvector25.y = ultraY25;
+      ultraYvector25.y = deckPosY;
       GameObject.Find("7_spades").transform.position = ultraYvector25;
       
-      var ultraZ25 = deckPosZ;
       var ultraZvector25 = GameObject.Find("7_spades").transform.position;
-      ultraZvector25.z = ultraZ25;
+      ultraZvector25.z = deckPosZ;
       GameObject.Find("7_spades").transform.position = ultraZvector25;
       //7_spades
       
       
       //8_clubs
-      var ultraX26 = deckPosX;
       var ultraXvector26 = GameObject.Find("8_clubs").transform.position;
-      ultraXvector26.x = ultraX26;
+      ultraXvector26.x = deckPosX;
       GameObject.Find("8_clubs").transform.position = ultraXvector26;
       
-      var ultraY26 = deckPosY;
       var ultraYvector26 = GameObject.Find("8_clubs").transform.position;
-      ultraYvector26.y = ultraY26;
+      ultraYvector26.y = deckPosY;
       GameObject.Find("8_clubs").transform.position = ultraYvector26;
       
-      var ultraZ26 = deckPosZ;
       var ultraZvector26 = GameObject.Find("8_clubs").transform.position;
-      ultraZvector26.z = ultraZ26;
+      ultraZvector26.z = deckPosZ;
       GameObject.Find("8_clubs").transform.position = ultraZvector26;
       //8_clubs
       
       
       //8_diamonds
-      var ultraX27 = deckPosX;
       var ultraXvector27 = GameObject.Find("8_diamonds").transform.position;
-      ultraXvector27.x = ultraX27;
+      ultraXvector27.x = deckPosX;
       GameObject.Find("8_diamonds").transform.position = ultraXvector27;
       
-      var ultraY27 = deckPosY;
       var ultraYvector27 = GameObject.Find("8_diamonds").transform.position;
-      ultraYvector27.y = ultraY27;
+      ultraYvector27.y = deckPosY;
       GameObject.Find("8_diamonds").transform.position = ultraYvector27;
       
-      var ultraZ27 = deckPosZ;
       var ultraZvector27 = GameObject.Find("8_diamonds").transform.position;
-      ultraZvector27.z = ultraZ27;
+      ultraZvector27.z = deckPosZ;
       GameObject.Find("8_diamonds").transform.position = ultraZvector27;
       //8_diamonds
       
       
       //8_hearts
-      var ultraX28 = deckPosX;
       var ultraXvector28 = GameObject.Find("8_hearts").transform.position;
-      ultraXvector28.x = ultraX28;
+      ultraXvector28.x = deckPosX;
       GameObject.Find("8_hearts").transform.position = ultraXvector28;
       
-      var ultraY28 = deckPosY;
       var ultraYvector28 = GameObject.Find("8_hearts").transform.position;
-      ultraYvector28.y = ultraY28;
+      ultraYvector28.y = deckPosY;
       GameObject.Find("8_hearts").transform.position = ultraYvector28;
       
-      var ultraZ28 = deckPosZ;
       var ultraZvector28 = GameObject.Find("8_hearts").transform.position;
-      ultraZvector28.z = ultraZ28;
+      ultraZvector28.z = deckPosZ;
       GameObject.Find("8_hearts").transform.position = ultraZvector28;
       //8_hearts
       
       
       
       //8_spades
-      var ultraX29 = deckPosX;
       var ultraXvector29 = GameObject.Find("8_spades").transform.position;
-      ultraXvector29.x = ultraX29;
+      ultraXvector29.x = deckPosX;
       GameObject.Find("8_spades").transform.position = ultraXvector29;
       
-      var ultraY29 = deckPosY;
       var ultraYvector29 = GameObject.Find("8_spades").transform.position;
-      ultraYvector29.y = ultraY29;
+      ultraYvector29.y = deckPosY;
       GameObject.Find("8_spades").transform.position = ultraYvector29;
       
-      var ultraZ29 = deckPosZ;
       var ultraZvector29 = GameObject.Find("8_spades").transform.position;
-      ultraZvector29.z = ultraZ29;
+      ultraZvector29.z = deckPosZ;
       GameObject.Find("8_spades").transform.position = ultraZvector29;
       //8_spades
       
       
       
       //9_clubs
-      var ultraX30 = deckPosX;
       var ultraXvector30 = GameObject.Find("9_clubs").transform.position;
-      ultraXvector30.x = ultraX30;
+      ultraXvector30.x = deckPosX;
       GameObject.Find("9_clubs").transform.position = ultraXvector30;
       
-      var ultraY30 = deckPosY;
       var ultraYvector30 = GameObject.Find("9_clubs").transform.position;
-      ultraYvector30.y = ultraY30;
+      ultraYvector30.y = deckPosY;
       GameObject.Find("9_clubs").transform.position = ultraYvector30;
       
-      var ultraZ30 = deckPosZ;
       var ultraZvector30 = GameObject.Find("9_clubs").transform.position;
-      ultraZvector30.z = ultraZ30;
+      ultraZvector30.z = deckPosZ;
       GameObject.Find("9_clubs").transform.position = ultraZvector30;
       //9_clubs
       
       
       //9_diamonds
-      var ultraX31 = deckPosX;
       var ultraXvector31 = GameObject.Find("9_diamonds").transform.position;
-      ultraXvector31.x = ultraX31;
+      ultraXvector31.x = deckPosX;
       GameObject.Find("9_diamonds").transform.position = ultraXvector31;
       
-      var ultraY31 = deckPosY;
       var ultraYvector31 = GameObject.Find("9_diamonds").transform.position;
-      ultraYvector31.y = ultraY31;
+      ultraYvector31.y = deckPosY;
       GameObject.Find("9_diamonds").transform.position = ultraYvector31;
       
-      var ultraZ31 = deckPosZ;
       var ultraZvector31 = GameObject.Find("9_diamonds").transform.position;
-      ultraZvector31.z = ultraZ31;
+      ultraZvector31.z = deckPosZ;
       GameObject.Find("9_diamonds").transform.position = ultraZvector31;
       //9_diamonds
       
       
       //9_hearts
-      var ultraX32 = deckPosX;
       var ultraXvector32 = GameObject.Find("9_hearts").transform.position;
-      ultraXvector32.x = ultraX32;
+      ultraXvector32.x = deckPosX;
       GameObject.Find("9_hearts").transform.position = ultraXvector32;
       
-      var ultraY32 = deckPosY;
       var ultraYvector32 = GameObject.Find("9_hearts").transform.position;
-      ultraYvector32.y = ultraY32;
+      ultraYvector32.y = deckPosY;
       GameObject.Find("9_hearts").transform.position = ultraYvector32;
       
-      var ultraZ32 = deckPosZ;
       var ultraZvector32 = GameObject.Find("9_hearts").transform.position;
-      ultraZvector32.z = ultraZ32;
+      ultraZvector32.z = deckPosZ;
       GameObject.Find("9_hearts").transform.position = ultraZvector32;
       //9_hearts
       
       
       
       //9_spades
-      var ultraX33 = deckPosX;
       var ultraXvector33 = GameObject.Find("9_spades").transform.position;
-      ultraXvector33.x = ultraX33;
+      ultraXvector33.x = deckPosX;
       GameObject.Find("9_spades").transform.position = ultraXvector33;
       
-      var ultraY33 = deckPosY;
       var ultraYvector33 = GameObject.Find("9_spades").transform.position;
-      ultraYvector33.y = ultraY33;
+      ultraYvector33.y = deckPosY;
       GameObject.Find("9_spades").transform.position = ultraYvector33;
       
-      var ultraZ33 = deckPosZ;
       var ultraZvector33 = GameObject.Find("9_spades").transform.position;
-      ultraZvector33.z = ultraZ33;
+      ultraZvector33.z = deckPosZ;
       GameObject.Find("9_spades").transform.position = ultraZvector33;
       //9_spades
       
       
       //10_clubs
-      var ultraX34 = deckPosX;
       var ultraXvector34 = GameObject.Find("10_clubs").transform.position;
-      ultraXvector34.x = ultraX34;
+      ultraXvector34.x = deckPosX;
       GameObject.Find("10_clubs").transform.position = ultraXvector34;
       
-      var ultraY34 = deckPosY;
       var ultraYvector34 = GameObject.Find("10_clubs").transform.position;
-      ultraYvector34.y = ultraY34;
+      ultraYvector34.y = deckPosY;
       GameObject.Find("10_clubs").transform.position = ultraYvector34;
       
-      var ultraZ34 = deckPosZ;
       var ultraZvector34 = GameObject.Find("10_clubs").transform.position;
-      ultraZvector34.z = ultraZ34;
+      ultraZvector34.z = deckPosZ;
       GameObject.Find("10_clubs").transform.position = ultraZvector34;
       //10_clubs
       
       
       
       //10_diamonds
-      var ultraX35 = deckPosX;
       var ultraXvector35 = GameObject.Find("10_diamonds").transform.position;
-      ultraXvector35.x = ultraX35;
+      ultraXvector35.x = deckPosX;
       GameObject.Find("10_diamonds").transform.position = ultraXvector35;
       
-      var ultraY35 = deckPosY;
       var ultraYvector35 = GameObject.Find("10_diamonds").transform.position;
-      ultraYvector35.y = ultraY35;
+      ultraYvector35.y = deckPosY;
       GameObject.Find("10_diamonds").transform.position = ultraYvector35;
       
-      var ultraZ35 = deckPosZ;
       var ultraZvector35 = GameObject.Find("10_diamonds").transform.position;
-      ultraZvector35.z = ultraZ35;
+      ultraZvector35.z = deckPosZ;
       GameObject.Find("10_diamonds").transform.position = ultraZvector35;
       //10_diamonds
       
       
       //10_hearts
-      var ultraX36 = deckPosX;
       var ultraXvector36 = GameObject.Find("10_hearts").transform.position;
-      ultraXvector36.x = ultraX36;
+      ultraXvector36.x = deckPosX;
       GameObject.Find("10_hearts").transform.position = ultraXvector36;
       
-      var ultraY36 = deckPosY;
       var ultraYvector36 = GameObject.Find("10_hearts").transform.position;
-      ultraYvector36.y = ultraY36;
+      ultraYvector36.y = deckPosY;
       GameObject.Find("10_hearts").transform.position = ultraYvector36;
       
-      var ultraZ36 = deckPosZ;
       var ultraZvector36 = GameObject.Find("10_hearts").transform.position;
-      ultraZvector36.z = ultraZ36;
+      ultraZvector36.z = deckPosZ;
       GameObject.Find("10_hearts").transform.position = ultraZvector36;
       //10_hearts
       
@@ -764,109 +653,91 @@ public class tutorial : MonoBehaviour {
       
       
       //10_spades
-      var ultraX37 = deckPosX;
       var ultraXvector37 = GameObject.Find("10_spades").transform.position;
-      ultraXvector37.x = ultraX37;
+      ultraXvector37.x = deckPosX;
       GameObject.Find("10_spades").transform.position = ultraXvector37;
       
-      var ultraY37 = deckPosY;
       var ultraYvector37 = GameObject.Find("10_spades").transform.position;
-      ultraYvector37.y = ultraY37;
+      ultraYvector37.y = deckPosY;
       GameObject.Find("10_spades").transform.position = ultraYvector37;
       
-      var ultraZ37 = deckPosZ;
       var ultraZvector37 = GameObject.Find("10_spades").transform.position;
-      ultraZvector37.z = ultraZ37;
+      ultraZvector37.z = deckPosZ;
       GameObject.Find("10_spades").transform.position = ultraZvector37;
       //10_spades
       
       
       //J_clubs
-      var ultraX38 = deckPosX;
       var ultraXvector38 = GameObject.Find("J_clubs").transform.position;
-      ultraXvector38.x = ultraX38;
+      ultraXvector38.x = deckPosX;
       GameObject.Find("J_clubs").transform.position = ultraXvector38;
       
-      var ultraY38 = deckPosY;
       var ultraYvector38 = GameObject.Find("J_clubs").transform.position;
-      ultraYvector38.y = ultraY38;
+      ultraYvector38.y = deckPosY;
       GameObject.Find("J_clubs").transform.position = ultraYvector38;
       
-      var ultraZ38 = deckPosZ;
       var ultraZvector38 = GameObject.Find("J_clubs").transform.position;
-      ultraZvector38.z = ultraZ38;
+      ultraZvector38.z = deckPosZ;
       GameObject.Find("J_clubs").transform.position = ultraZvector38;
       //J_clubs
       
       
       //J_diamonds
-      var ultraX39 = deckPosX;
       var ultraXvector39 = GameObject.Find("J_diamonds").transform.position;
-      ultraXvector39.x = ultraX39;
+      ultraXvector39.x = deckPosX;
       GameObject.Find("J_diamonds").transform.position = ultraXvector39;
       
-      var ultraY39 = deckPosY;
       var ultraYvector39 = GameObject.Find("J_diamonds").transform.position;
-      ultraYvector39.y = ultraY39;
+      ultraYvector39.y = deckPosY;
       GameObject.Find("J_diamonds").transform.position = ultraYvector39;
       
-      var ultraZ39 = deckPosZ;
       var ultraZvector39 = GameObject.Find("J_diamonds").transform.position;
-      ultraZvector39.z = ultraZ39;
+      ultraZvector39.z = deckPosZ;
       GameObject.Find("J_diamonds").transform.position = ultraZvector39;
       //J_diamonds
       
       
       //J_hearts
-      var ultraX40 = deckPosX;
       var ultraXvector40 = GameObject.Find("J_hearts").transform.position;
-      ultraXvector40.x = ultraX40;
+      ultraXvector40.x = deckPosX;
       GameObject.Find("J_hearts").transform.position = ultraXvector40;
       
-      var ultraY40 = deckPosY;
       var ultraYvector40 = GameObject.Find("J_hearts").transform.position;
-      ultraYvector40.y = ultraY40;
+      ultraYvector40.y = deckPosY;
       GameObject.Find("J_hearts").transform.position = ultraYvector40;
       
-      var ultraZ40 = deckPosZ;
       var ultraZvector40 = GameObject.Find("J_hearts").transform.position;
-      ultraZvector40.z = ultraZ40;
+      ultraZvector40.z = deckPosZ;
       GameObject.Find("J_hearts").transform.position = ultraZvector40;
       //J_hearts
       
       
       //J_spades
-      var ultraX41 = deckPosX;
       var ultraXvector41 = GameObject.Find("J_spades").transform.position;
-      ultraXvector41.x = ultraX41;
+      ultraXvector41.x = deckPosX;
       GameObject.Find("J_spades").transform.position = ultraXvector41;
       
-      var ultraY41 = deckPosY;
       var ultraYvector41 = GameObject.Find("J_spades").transform.position;
-      ultraYvector41.y = ultraY41;
+      ultraYvector41.y = deckPosY;
       GameObject.Find("J_spades").transform.position = ultraYvector41;
       
-      var ultraZ41 = deckPosZ;
       var ultraZvector41 = GameObject.Find("J_spades").transform.position;
-      ultraZvector41.z = ultraZ41;
+      ultraZvector41.z = deckPosZ;
       GameObject.Find("J_spades").transform.position = ultraZvector41;
       //J_spades
       
       
       //Q_clubs
-      var ultraX42 = deckPosX;
       var ultraXvector42 = GameObject.Find("Q_clubs").transform.position;
-      ultraXvector42.x = ultraX42;
+      ultraXvector42.x = deckPosX;
       GameObject.Find("Q_clubs").transform.position = ultraXvector42;
       
-      var ultraY42 = deckPosY;
       var ultraYvector42 = GameObject.Find("Q_clubs").transform.position;
-      ultraYvector42.y = ultraY42;
+      ultraYvector42.y = deckPosY;
       GameObject.Find("Q_clubs").transform.position = ultraYvector42;
       
-      var ultraZ42 = deckPosZ;
       var ultraZvector42 = GameObject.Find("Q_clubs").transform.position;
-      ultraZvector42.z = ultraZ42;
+      ultraZvector42.z = deckPosZ;
       GameObject.Find("Q_clubs").transform.position = ultraZvector42;
       //Q_clubs
       
@@ -874,278 +745,233 @@ public class tutorial : MonoBehaviour {
       
       
       //Q_diamonds
-      var ultraX43 = deckPosX;
       var ultraXvector43 = GameObject.Find("Q_diamonds").transform.position;
-      ultraXvector43.x = ultraX43;
+      ultraXvector43.x = deckPosX;
       GameObject.Find("Q_diamonds").transform.position = ultraXvector43;
       
-      var ultraY43 = deckPosY;
       var ultraYvector43 = GameObject.Find("Q_diamonds").transform.position;
-      ultraYvector43.y = ultraY43;
+      ultraYvector43.y = deckPosY;
       GameObject.Find("Q_diamonds").transform.position = ultraYvector43;
       
-      var ultraZ43 = deckPosZ;
       var ultraZvector43 = GameObject.Find("Q_diamonds").transform.position;
-      ultraZvector43.z = ultraZ43;
+      ultraZvector43.z = deckPosZ;
       GameObject.Find("Q_diamonds").transform.position = ultraZvector43;
       //Q_diamonds
       
       
       
       //Q_hearts
-      var ultraX44 = deckPosX;
       var ultraXvector44 = GameObject.Find("Q_hearts").transform.position;
-      ultraXvector44.x = ultraX44;
+      ultraXvector44.x = deckPosX;
       GameObject.Find("Q_hearts").transform.position = ultraXvector44;
       
-      var ultraY44 = deckPosY;
       var ultraYvector44 = GameObject.Find("Q_hearts").transform.position;
-      ultraYvector44.y = ultraY44;
+      ultraYvector44.y = deckPosY;
       GameObject.Find("Q_hearts").transform.position = ultraYvector44;
       
-      var ultraZ44 = deckPosZ;
       var ultraZvector44 = GameObject.Find("Q_hearts").transform.position;
-      ultraZvector44.z = ultraZ44;
+      ultraZvector44.z = deckPosZ;
       GameObject.Find("Q_hearts").transform.position = ultraZvector44;
       //Q_hearts
       
       
       
       //Q_spades
-      var ultraX45 = deckPosX;
       var ultraXvector45 = GameObject.Find("Q_spades").transform.position;
-      ultraXvector45.x = ultraX45;
+      ultraXvector45.x = deckPosX;
       GameObject.Find("Q_spades").transform.position = ultraXvector45;
       
-      var ultraY45 = deckPosY;
       var ultraYvector45 = GameObject.Find("Q_spades").transform.position;
-      ultraYvector45.y = ultraY45;
+      ultraYvector45.y = deckPosY;
       GameObject.Find("Q_spades").transform.position = ultraYvector45;
       
-      var ultraZ45 = deckPosZ;
       var ultraZvector45 = GameObject.Find("Q_spades").transform.position;
-      ultraZvector45.z = ultraZ45;
+      ultraZvector45.z = deckPosZ;
       GameObject.Find("Q_spades").transform.position = ultraZvector45;
       //Q_spades
       
       
       //K_clubs
-      var ultraX46 = deckPosX;
       var ultraXvector46 = GameObject.Find("K_clubs").transform.position;
-      ultraXvector46.x = ultraX46;
+      ultraXvector46.x = deckPosX;
       GameObject.Find("K_clubs").transform.position = ultraXvector46;
       
-      var ultraY46 = deckPosY;
       var ultraYvector46 = GameObject.Find("K_clubs").transform.position;
-      ultraYvector46.y = ultraY46;
+      ultraYvector46.y = deckPosY;
       GameObject.Find("K_clubs").transform.position = ultraYvector46;
       
-      var ultraZ46 = deckPosZ;
       var ultraZvector46 = GameObject.Find("K_clubs").transform.position;
-      ultraZvector46.z = ultraZ46;
+      ultraZvector46.z = deckPosZ;
       GameObject.Find("K_clubs").transform.position = ultraZvector46;
       //K_clubs
       
       
       //K_diamonds
-      var ultraX47 = deckPosX;
       var ultraXvector47 = GameObject.Find("K_diamonds").transform.position;
-      ultraXvector47.x = ultraX47;
+      ultraXvector47.x = deckPosX;
       GameObject.Find("K_diamonds").transform.position = ultraXvector47;
       
-      var ultraY47 = deckPosY;
       var ultraYvector47 = GameObject.Find("K_diamonds").transform.position;
-      ultraYvector47.y = ultraY47;
+      ultraYvector47.y = deckPosY;
       GameObject.Find("K_diamonds").transform.position = ultraYvector47;
       
-      var ultraZ47 = deckPosZ;
       var ultraZvector47 = GameObject.Find("K_diamonds").transform.position;
-      ultraZvector47.z = ultraZ47;
+      ultraZvector47.z = deckPosZ;
       GameObject.Find("K_diamonds").transform.position = ultraZvector47;
       //K_diamonds
       
       
       //K_hearts
-      var ultraX48 = deckPosX;
       var ultraXvector48 = GameObject.Find("K_hearts").transform.position;
-      ultraXvector48.x = ultraX48;
+      ultraXvector48.x = deckPosX;
       GameObject.Find("K_hearts").transform.position = ultraXvector48;
       
-      var ultraY48 = deckPosY;
       var ultraYvector48 = GameObject.Find("K_hearts").transform.position;
-      ultraYvector48.y = ultraY48;
+      ultraYvector48.y = deckPosY;
       GameObject.Find("K_hearts").transform.position = ultraYvector48;
       
-      var ultraZ48 = deckPosZ;
       var ultraZvector48 = GameObject.Find("K_hearts").transform.position;
-      ultraZvector48.z = ultraZ48;
+      ultraZvector48.z = deckPosZ;
       GameObject.Find("K_hearts").transform.position = ultraZvector48;
       //K_hearts
       
       
       
       //K_spades
-      var ultraX49 = deckPosX;
       var ultraXvector49 = GameObject.Find("K_spades").transform.position;
-      ultraXvector49.x = ultraX49;
+      ultraXvector49.x = deckPosX;
       GameObject.Find("K_spades").transform.position = ultraXvector49;
       
-      var ultraY49 = deckPosY;
       var ultraYvector49 = GameObject.Find("K_spades").transform.position;
-      ultraYvector49.y = ultraY49;
+      ultraYvector49.y = deckPosY;
       GameObject.Find("K_spades").transform.position = ultraYvector49;
       
-      var ultraZ49 = deckPosZ;
       var ultraZvector49 = GameObject.Find("K_spades").transform.position;
-      ultraZvector49.z = ultraZ49;
+      ultraZvector49.z = deckPosZ;
       GameObject.Find("K_spades").transform.position = ultraZvector49;
       //K_spades
       
       
       
       //A_clubs
-      var ultraX50 = deckPosX;
       var ultraXvector50 = GameObject.Find("A_clubs").transform.position;
-      ultraXvector50.x = ultraX50;
+      ultraXvector50.x = deckPosX;
       GameObject.Find("A_clubs").transform.position = ultraXvector50;
       
-      var ultraY50 = deckPosY;
       var ultraYvector50 = GameObject.Find("A_clubs").transform.position;
-      ultraYvector50.y = ultraY50;
+      ultraYvector50.y = deckPosY;
       GameObject.Find("A_clubs").transform.position = ultraYvector50;
       
-      var ultraZ50 = deckPosZ;
       var ultraZvector50 = GameObject.Find("A_clubs").transform.position;
-      ultraZvector50.z = ultraZ50;
+      ultraZvector50.z = deckPosZ;
       GameObject.Find("A_clubs").transform.position = ultraZvector50;
       //A_clubs
       
       
       
       //A_diamonds
-      var ultraX51 = deckPosX;
       var ultraXvector51 = GameObject.Find("A_diamonds").transform.position;
-      ultraXvector51.x = ultraX51;
+      ultraXvector51.x = deckPosX;
       GameObject.Find("A_diamonds").transform.position = ultraXvector51;
       
-      var ultraY51 = deckPosY;
       var ultraYvector51 = GameObject.Find("A_diamonds").transform.position;
-      ultraYvector51.y = ultraY51;
+      ultraYvector51.y = deckPosY;
       GameObject.Find("A_diamonds").transform.position = ultraYvector51;
       
-      var ultraZ51 = deckPosZ;
       var ultraZvector51 = GameObject.Find("A_diamonds").transform.position;
-      ultraZvector51.z = ultraZ51;
+      ultraZvector51.z = deckPosZ;
       GameObject.Find("A_diamonds").transform.position = ultraZvector51;
       //A_diamonds
       
       
       
       //A_hearts
-      var ultraX52 = deckPosX;
       var ultraXvector52 = GameObject.Find("A_hearts").transform.position;
-      ultraXvector52.x = ultraX52;
+      ultraXvector52.x = deckPosX;
       GameObject.Find("A_hearts").transform.position = ultraXvector52;
       
-      var ultraY52 = deckPosY;
       var ultraYvector52 = GameObject.Find("A_hearts").transform.position;
-      ultraYvector52.y = ultraY52;
+      ultraYvector52.y = deckPosY;
       GameObject.Find("A_hearts").transform.position = ultraYvector52;
       
-      var ultraZ52 = deckPosZ;
       var ultraZvector52 = GameObject.Find("A_hearts").transform.position;
-      ultraZvector52.z = ultraZ52;
+      ultraZvector52.z = deckPosZ;
       GameObject.Find("A_hearts").transform.position = ultraZvector52;
       //A_hearts
       
       
       
       //A_spades
-      var ultraX53 = deckPosX;
       var ultraXvector53 = GameObject.Find("A_spades").transform.position;
-      ultraXvector53.x = ultraX53;
+      ultraXvector53.x = deckPosX;
       GameObject.Find("A_spades").transform.position = ultraXvector53;
       
-      var ultraY53 = deckPosY;
       var ultraYvector53 = GameObject.Find("A_spades").transform.position;
-      ultraYvector53.y = ultraY53;
+      ultraYvector53.y = deckPosY;
       GameObject.Find("A_spades").transform.position = ultraYvector53;
       
-      var ultraZ53 = deckPosZ;
       var ultraZvector53 = GameObject.Find("A_spades").transform.position;
-      ultraZvector53.z = ultraZ53;
+      ultraZvector53.z = deckPosZ;
       GameObject.Find("A_spades").transform.position = ultraZvector53;
       //A_spades
       
       
-      var optRightPoint = screenLeftPoint;
       var optRightPointVector = GameObject.Find("option_clubs").transform.position;
-      optRightPointVector.x = optRightPoint - GameObject.Find("option_clubs").renderer.bounds.size.x;
+      optRightPointVector.x = screenLeftPoint - GameObject.Find("option_clubs").renderer.bounds.size.x;
       GameObject.Find("option_clubs").transform.position = optRightPointVector; 
       
       
-      var optTopPoint = 0;
       var optTopPointVector = GameObject.Find("option_clubs").transform.position;
-      optTopPointVector.y = optTopPoint;
+      optTopPointVector.y = 0;
       GameObject.Find("option_clubs").transform.position = optTopPointVector; 
       
-      var optZPoint = 0;
       var optZPointVector = GameObject.Find("option_clubs").transform.position;
-      optZPointVector.z = optZPoint;
+      optZPointVector.z = 0;
       GameObject.Find("option_clubs").transform.position = optZPointVector;
       
       
       
-      var optRightPoint1 = screenLeftPoint;
       var optRightPointVector1 = GameObject.Find("option_diamonds").transform.position;
-      optRightPointVector1.x = optRightPoint1 - GameObject.Find("option_diamonds").renderer.bounds.size.x;
+      optRightPointVector1.x = screenLeftPoint - GameObject.Find("option_diamonds").renderer.bounds.size.x;
       GameObject.Find("option_diamonds").transform.position = optRightPointVector1; 
       
       
-      var optTopPoint1 = 0;
       var optTopPointVector1 = GameObject.Find("option_diamonds").transform.position;
-      optTopPointVector1.y = optTopPoint1;
+      optTopPointVector1.y = 0;
       GameObject.Find("option_diamonds").transform.position = optTopPointVector1; 
       
-      var optZPoint1 = 0;
       var optZPointVector1 = GameObject.Find("option_diamonds").transform.position;
-      optZPointVector1.z = optZPoint1;
+      optZPointVector1.z = 0;
       GameObject.Find("option_diamonds").transform.position = optZPointVector1;
       
       
       
-      var optRightPoint2 = screenLeftPoint;
       var optRightPointVector2 = GameObject.Find("option_hearts").transform.position;
-      optRightPointVector2.x = optRightPoint2 - GameObject.Find("option_hearts").renderer.bounds.size.x;
+      optRightPointVector2.x = screenLeftPoint - GameObject.Find("option_hearts").renderer.bounds.size.x;
       GameObject.Find("option_hearts").transform.position = optRightPointVector2; 
       
       
-      var optTopPoint2 = 0;
       var optTopPointVector2 = GameObject.Find("option_hearts").transform.position;
-      optTopPointVector2.y = optTopPoint2;
+      optTopPointVector2.y = 0;
       GameObject.Find("option_hearts").transform.position = optTopPointVector2; 
       
-      var optZPoint2 = 0;
       var optZPointVector2 = GameObject.Find("option_hearts").transform.position;
-      optZPointVector2.z = optZPoint2;
+      optZPointVector2.z = 0;
       GameObject.Find("option_hearts").transform.position = optZPointVector2;
       
       
       
-      var optRightPoint3 = screenLeftPoint;
       var optRightPointVector3 = GameObject.Find("option_spades").transform.position;
-      optRightPointVector3.x = optRightPoint3 - GameObject.Find("option_spades").renderer.bounds.size.x;
+      optRightPointVector3.x = screenLeftPoint - GameObject.Find("option_spades").renderer.bounds.size.x;
       GameObject.Find("option_spades").transform.position = optRightPointVector3; 
       
       
-      var optTopPoint3 = 0;
       var optTopPointVector3 = GameObject.Find("option_spades").transform.position;
-      optTopPointVector3.y = optTopPoint3;
+      optTopPointVector3.y = 0;
       GameObject.Find("option_spades").transform.position = optTopPointVector3; 
       
-      var optZPoint3 = 0;
       var optZPointVector3 = GameObject.Find("option_spades").transform.position;
-      optZPointVector3.z = optZPoint3;
+      optZPointVector3.z = 0;
       GameObject.Find("option_spades").transform.position = optZPointVector3;
       
       
@@ -1162,28 +988,25 @@ public class tutorial : MonoBehaviour {
       backs[8] = GameObject.Find("back9");
       backs[9] = GameObject.Find("back10");
       backs[10] = GameObject.Find("back11");
-      GameObject backz;
-      for (var cur_enemy = 0; cur_enemy < 10; cur_enemy++) {
-        backz = (GameObject)backs[cur_enemy];
+      GameObject back;
+      for (var i = 0; i < 10; i++) {
+        back = (GameObject)backs[i];
       
       
-      //backz
+      //back
 
-      var ultraX55 = deckPosX;
-      var ultraXvector55 = backz.transform.position;
-      ultraXvector55.x = ultraX55;
-      backz.transform.position = ultraXvector55;
+      var ultraXvector55 = back.transform.position;
+      ultraXvector55.x = deckPosX;
+      back.transform.position = ultraXvector55;
       
-      var ultraY55 = deckPosY;
-      var ultraYvector55 = backz.transform.position;
-      ultraYvector55.y = ultraY55;
-      backz.transform.position = ultraYvector55;
+      var ultraYvector55 = back.transform.position;
+      ultraYvector55.y = deckPosY;
+      back.transform.position = ultraYvector55;
       
-      var ultraZ55 = deckPosZ;
-      var ultraZvector55 = backz.transform.position;
-      ultraZvector55.z = ultraZ55;
-      backz.transform.position = ultraZvector55;
-      //backz
+      var ultraZvector55 = back.transform.position;
+      ultraZvector55.z = deckPosZ;
+      back.transform.position = ultraZvector55;
+      //back
       }
      }
      
@@ -1319,8 +1142,8 @@ public class tutorial : MonoBehaviour {
 
                                   hPosX = screenLeftPoint + hIncPos + hIncPos;
                                   hPosZ = 26;
-                                for (var cur_enemy = 0; cur_enemy < humanHand.length; cur_enemy++) {
-                                              var handCard = (GameObject)humanHand[cur_enemy];
+                                for (var i = 0; i < humanHand.length; i++) {
+                                              var handCard = (GameObject)humanHand[i];
                                               startPoint = handCard.transform.position;
                                               startTime = Time.time;
                                               StartCoroutine(MoveCard(handCard, startPoint, new Vector3(hPosX, hPosY, hPosZ), speed));
@@ -1344,19 +1167,18 @@ public class tutorial : MonoBehaviour {
                                                       fPosZ = fPosZ - 1;
                                                       
 
-                          var ultraX1 = screenLeftPoint * 2;
-                          var ultraXvector1= helperBack.transform.position;
-                          ultraXvector1.x = ultraX1;
-                          helperBack.transform.position = ultraXvector1;
+                          var backXVector= helperBack.transform.position;
+                          backXVector.x = screenLeftPoint * 2;
+                          helperBack.transform.position = backXVector;
 
                                               audio.clip = throww;
                                               audio.Play();
                cIncPos = GameObject.Find("back").renderer.bounds.size.x / 2;
                                                 cPosX = screenLeftPoint + cIncPos + cIncPos;
                                                 cPosZ = 26;
-                                            for (var cur_enemy = 0; cur_enemy < computerHand.length; cur_enemy++) {
-                                                var handCard = (GameObject)computerHand[cur_enemy];
-                                                helperBack = (GameObject)backHand[cur_enemy];
+                                            for (var i = 0; i < computerHand.length; i++) {
+                                                var handCard = (GameObject)computerHand[i];
+                                                helperBack = (GameObject)backHand[i];
                                                 startPoint = handCard.transform.position;
                                                 startTime = Time.time;
                                                 StartCoroutine(MoveCard(handCard, startPoint, new Vector3(cPosX, cPosY, cPosZ), speed));
@@ -1401,10 +1223,9 @@ public class tutorial : MonoBehaviour {
                                                         StartCoroutine(MoveCard(card, startPoint, new Vector3(fPosX, fPosY, fPosZ), speed));
                                                         fPosZ = fPosZ - 1;
 
-                            var ultraX2 = screenLeftPoint * 2;
-                            var ultraXvector2= helperBack.transform.position;
-                            ultraXvector2.x = ultraX2;
-                            helperBack.transform.position = ultraXvector2;
+                            var backXVector= helperBack.transform.position;
+                            backXVector.x = screenLeftPoint * 2;
+                            helperBack.transform.position = backXVector;
 
  
                                                 audio.clip = throww;
@@ -1429,8 +1250,8 @@ public class tutorial : MonoBehaviour {
 
                                                                           hPosX = screenLeftPoint + hIncPos + hIncPos;
                                                                           hPosZ = 26;
-                                                                        for (var cur_enemy = 0; cur_enemy < humanHand.length; cur_enemy++) {
-                                                                                      var handCard = (GameObject)humanHand[cur_enemy];
+                                                                        for (var i = 0; i < humanHand.length; i++) {
+                                                                                      var handCard = (GameObject)humanHand[i];
                                                                                       startPoint = handCard.transform.position;
                                                                                       startTime = Time.time;
                                                                                       StartCoroutine(MoveCard(handCard, startPoint, new Vector3(hPosX, hPosY, hPosZ), speed));
@@ -1439,49 +1260,41 @@ public class tutorial : MonoBehaviour {
                                                                                    }
                                               
                                                       
-                                                     var clubXDw = screenLeftPoint + hIncPos * 1.5f;
-                                                     var clubXDwVector = GameObject.Find("option_clubs").transform.position;
-                                                      clubXDwVector.x = clubXDw;
-                                                     GameObject.Find("option_clubs").transform.position = clubXDwVector; 
+                                                     var clubsXVector = GameObject.Find("option_clubs").transform.position;
+                                                      clubsXVector.x = screenLeftPoint + hIncPos * 1.5f;
+                                                     GameObject.Find("option_clubs").transform.position = clubsXVector; 
                                                      
                                                      
-                                                     var clubYUp = screenTopPoint - hIncPos * 4;
-                                                     var clubYUpVector = GameObject.Find("option_clubs").transform.position;
-                                                     clubYUpVector.y = clubYUp;
-                                                     GameObject.Find("option_clubs").transform.position = clubYUpVector; 
+                                                     var clubsYVector = GameObject.Find("option_clubs").transform.position;
+                                                     clubsYVector.y = screenTopPoint - hIncPos * 4;
+                                                     GameObject.Find("option_clubs").transform.position = clubsYVector; 
                                                      
-                                                    var diamondXDw = screenLeftPoint + hIncPos * 3.5f;
-                                                    var diamondXDwVector = GameObject.Find("option_diamonds").transform.position;
-                                                    diamondXDwVector.x = diamondXDw;
-                                                    GameObject.Find("option_diamonds").transform.position = diamondXDwVector; 
+                                                    var diamondsXVector = GameObject.Find("option_diamonds").transform.position;
+                                                    diamondsXVector.x = screenLeftPoint + hIncPos * 3.5f;
+                                                    GameObject.Find("option_diamonds").transform.position = diamondsXVector; 
                                                      
-                                                     var diamondYUp = screenTopPoint - hIncPos * 4;
-                                                     var diamondYUpVector = GameObject.Find("option_diamonds").transform.position;
-                                                     diamondYUpVector.y = diamondYUp;
-                                                     GameObject.Find("option_diamonds").transform.position = diamondYUpVector; 
+                                                     var diamondsYVector = GameObject.Find("option_diamonds").transform.position;
+                                                     diamondsYVector.y = screenTopPoint - hIncPos * 4;
+                                                     GameObject.Find("option_diamonds").transform.position = diamondsYVector; 
                                                      
-                                                     var clubDw = screenLeftPoint + hIncPos * 1.5f;
-                                                      var clubDwVector = GameObject.Find("option_hearts").transform.position;
-                                                      clubDwVector.x = clubDw;
-                                                      GameObject.Find("option_hearts").transform.position = clubDwVector; 
+                                                      var heartsXVector = GameObject.Find("option_hearts").transform.position;
+                                                      heartsXVector.x = screenLeftPoint + hIncPos * 1.5f;
+                                                      GameObject.Find("option_hearts").transform.position = heartsXVector; 
                                                       
                                                       
-                                                      var clubUp = screenTopPoint - hIncPos * 6;
-                                                      var clubUpVector = GameObject.Find("option_hearts").transform.position;
-                                                      clubUpVector.y = clubUp;
-                                                      GameObject.Find("option_hearts").transform.position = clubUpVector; 
+                                                      var heartsYVector = GameObject.Find("option_hearts").transform.position;
+                                                      heartsYVector.y = screenTopPoint - hIncPos * 6;
+                                                      GameObject.Find("option_hearts").transform.position = heartsYVector; 
                                                       
                                                       
-                                                      var spadeDw = screenLeftPoint + hIncPos * 3.5f;
-                                                      var spadeDwVector = GameObject.Find("option_spades").transform.position;
-                                                      spadeDwVector.x = spadeDw;
-                                                      GameObject.Find("option_spades").transform.position = spadeDwVector; 
+                                                      var spadesXVector = GameObject.Find("option_spades").transform.position;
+                                                      spadesXVector.x = screenLeftPoint + hIncPos * 3.5f;
+                                                      GameObject.Find("option_spades").transform.position = spadesXVector; 
                                                       
                                                       
-                                                      var spadeUp = screenTopPoint - hIncPos * 6;
-                                                      var spadeUpVector = GameObject.Find("option_spades").transform.position;
-                                                      spadeUpVector.y = spadeUp;
-                                                      GameObject.Find("option_spades").transform.position = spadeUpVector; 
+                                                      var spadesYVector = GameObject.Find("option_spades").transform.position;
+                                                      spadesYVector.y = screenTopPoint - hIncPos * 6;
+                                                      GameObject.Find("option_spades").transform.position = spadesYVector; 
                                                                                  
 
                                                  }
@@ -1489,35 +1302,30 @@ public class tutorial : MonoBehaviour {
     
                     if (count == 7) {
                     
-                                        var clubDwDw = screenLeftPoint - GameObject.Find("option_clubs").renderer.bounds.size.x;
-                                        var clubDwVectorDw = GameObject.Find("option_clubs").transform.position;
-                                         clubDwVectorDw.x = clubDwDw;
-                                        GameObject.Find("option_clubs").transform.position = clubDwVectorDw; 
+                                        var clubsXVector = GameObject.Find("option_clubs").transform.position;
+                                         clubsXVector.x = screenLeftPoint - GameObject.Find("option_clubs").renderer.bounds.size.x;
+                                        GameObject.Find("option_clubs").transform.position = clubsXVector; 
                                         
                                         
-                                        var diamondDwDw = screenLeftPoint - GameObject.Find("option_diamonds").renderer.bounds.size.x;
-                                        var diamondDwVectorDw = GameObject.Find("option_diamonds").transform.position;
-                                        diamondDwVectorDw.x = diamondDwDw;
-                                        GameObject.Find("option_diamonds").transform.position = diamondDwVectorDw; 
+                                        var diamondsXVector = GameObject.Find("option_diamonds").transform.position;
+                                        diamondsXVector.x = screenLeftPoint - GameObject.Find("option_diamonds").renderer.bounds.size.x;
+                                        GameObject.Find("option_diamonds").transform.position = diamondsXVector; 
                                         
                                         
-                                        var spadeDwDw = screenLeftPoint - GameObject.Find("option_spades").renderer.bounds.size.x;
-                                                      var spadeDwVectorDw = GameObject.Find("option_spades").transform.position;
-                                                      spadeDwVectorDw.x = spadeDwDw;
-                                                      GameObject.Find("option_spades").transform.position = spadeDwVectorDw; 
+                                                      var spadesXVector = GameObject.Find("option_spades").transform.position;
+                                                      spadesXVector.x = screenLeftPoint - GameObject.Find("option_spades").renderer.bounds.size.x;
+                                                      GameObject.Find("option_spades").transform.position = spadesXVector; 
                                         
                                         
                                         
                                                         card = GameObject.Find("option_hearts");
-                                                        var ultraXStill = 1;
-                                                        var ultraXStillVector= card.transform.localScale;
-                                                        ultraXStillVector.x = ultraXStill;
-                                                        card.transform.localScale = ultraXStillVector;
+                                                        var heartsXScale= card.transform.localScale;
+                                                        heartsXScale.x = 1;
+                                                        card.transform.localScale = heartsXScale;
 
-                                                        var ultraYStill = 1;
-                                                        var ultraYStillVector= card.transform.localScale;
-                                                        ultraYStillVector.y = ultraYStill;
-                                                        card.transform.localScale = ultraYStillVector;
+                                                        var heartsYScale= card.transform.localScale;
+                                                        heartsYScale.y = 1;
+                                                        card.transform.localScale = heartsYScale;
                           
                                                                 startTime = Time.time;
                                                                 StartCoroutine(setup.MoveCard(card, suitStartPoint, new Vector3(fPosX, fPosY, fPosZ), speed));
@@ -1537,10 +1345,9 @@ public class tutorial : MonoBehaviour {
                                                     fPosZ = fPosZ - 1;
                                                     
 
-                        var ultraX3 = screenLeftPoint * 2;
-                        var ultraXvector3= helperBack.transform.position;
-                        ultraXvector3.x = ultraX3;
-                        helperBack.transform.position = ultraXvector3;
+                        var backXVector= helperBack.transform.position;
+                        backXVector.x = screenLeftPoint * 2;
+                        helperBack.transform.position = backXVector;
 
 
                                           audio.clip = throww;
@@ -1548,9 +1355,9 @@ public class tutorial : MonoBehaviour {
            cIncPos = GameObject.Find("back").renderer.bounds.size.x / 2;
                                             cPosX = screenLeftPoint + cIncPos + cIncPos;
                                             cPosZ = 26;
-                                        for (var cur_enemy = 0; cur_enemy < computerHand.length; cur_enemy++) {
-                                            var handCard = (GameObject)computerHand[cur_enemy];
-                                            helperBack = (GameObject)backHand[cur_enemy];
+                                        for (var i = 0; i < computerHand.length; i++) {
+                                            var handCard = (GameObject)computerHand[i];
+                                            helperBack = (GameObject)backHand[i];
                                             startPoint = handCard.transform.position;
                                             startTime = Time.time;
                                             StartCoroutine(MoveCard(handCard, startPoint, new Vector3(cPosX, cPosY, cPosZ), speed));
@@ -1579,8 +1386,8 @@ public class tutorial : MonoBehaviour {
 
                                         hPosX = screenLeftPoint + hIncPos + hIncPos;
                                         hPosZ = 26;
-                                      for (var cur_enemy = 0; cur_enemy < humanHand.length; cur_enemy++) {
-                                                    var handCard = (GameObject)humanHand[cur_enemy];
+                                      for (var i = 0; i < humanHand.length; i++) {
+                                                    var handCard = (GameObject)humanHand[i];
                                                     startPoint = handCard.transform.position;
                                                     startTime = Time.time;
                                                     StartCoroutine(MoveCard(handCard, startPoint, new Vector3(hPosX, hPosY, hPosZ), speed));
@@ -1606,8 +1413,8 @@ public class tutorial : MonoBehaviour {
 
                                               hPosX = screenLeftPoint + hIncPos + hIncPos;
                                               hPosZ = 26;
-                                            for (var cur_enemy = 0; cur_enemy < humanHand.length; cur_enemy++) {
-                                                          var handCard = (GameObject)humanHand[cur_enemy];
+                                            for (var i = 0; i < humanHand.length; i++) {
+                                                          var handCard = (GameObject)humanHand[i];
                                                           startPoint = handCard.transform.position;
                                                           startTime = Time.time;
                                                           StartCoroutine(MoveCard(handCard, startPoint, new Vector3(hPosX, hPosY, hPosZ), speed));
@@ -1664,19 +1471,18 @@ public class tutorial : MonoBehaviour {
                                       fPosZ = fPosZ - 1;
                                       
 
-                        var ultraX4 = screenLeftPoint * 2;
-                        var ultraXvector4= helperBack.transform.position;
-                        ultraXvector4.x = ultraX4;
-                        helperBack.transform.position = ultraXvector4;
+                        var backXVector= helperBack.transform.position;
+                        backXVector.x = screenLeftPoint * 2;
+                        helperBack.transform.position = backXVector;
 
                                           audio.clip = throww;
                                           audio.Play();
            cIncPos = GameObject.Find("back").renderer.bounds.size.x / 2;
                                             cPosX = screenLeftPoint + cIncPos + cIncPos;
                                             cPosZ = 26;
-                                        for (var cur_enemy = 0; cur_enemy < computerHand.length; cur_enemy++) {
-                                            var handCard = (GameObject)computerHand[cur_enemy];
-                                            helperBack = (GameObject)backHand[cur_enemy];
+                                        for (var i = 0; i < computerHand.length; i++) {
+                                            var handCard = (GameObject)computerHand[i];
+                                            helperBack = (GameObject)backHand[i];
                                             startPoint = handCard.transform.position;
                                             startTime = Time.time;
                                             StartCoroutine(MoveCard(handCard, startPoint, new Vector3(cPosX, cPosY, cPosZ), speed));
@@ -1704,8 +1510,8 @@ public class tutorial : MonoBehaviour {
 
                                           hPosX = screenLeftPoint + hIncPos + hIncPos;
                                           hPosZ = 26;
-                                        for (var cur_enemy = 0; cur_enemy < humanHand.length; cur_enemy++) {
-                                                      var handCard = (GameObject)humanHand[cur_enemy];
+                                        for (var i = 0; i < humanHand.length; i++) {
+                                                      var handCard = (GameObject)humanHand[i];
                                                       startPoint = handCard.transform.position;
                                                       startTime = Time.time;
                                                       StartCoroutine(MoveCard(handCard, startPoint, new Vector3(hPosX, hPosY, hPosZ), speed));
