@@ -878,17 +878,14 @@ public class setup : MonoBehaviour {
         for (var i2=0; i2 < 52; i2++){
             backsRef = (GameObject)backs[i2];
             
-            var k = deckPosX;
             var backTempPosX = backsRef.transform.position;
-            backTempPosX.x = k;
+            backTempPosX.x = deckPosX;
             backsRef.transform.position = backTempPosX;
-            var l = deckPosY;
             var backTempPosY= backsRef.transform.position;
-            backTempPosY.y = l;
+            backTempPosY.y = deckPosY;
             backsRef.transform.position = backTempPosY;
-            var m = deckPosZ;
             var backTempPosZ = backsRef.transform.position;
-            backTempPosZ.z = m;
+            backTempPosZ.z = deckPosZ;
             backsRef.transform.position = backTempPosZ;
         }
 
@@ -975,10 +972,9 @@ public class setup : MonoBehaviour {
             StartCoroutine(ResultDelay(2));
             if (resultDelayOver) {
                 winner = "draw";
-                var draw7 = screenLeftPoint * 2;
-                var down = GameObject.Find("deck").transform.position;
-                down.x = draw7;
-                GameObject.Find("deck").transform.position = down;
+                var deckPos = GameObject.Find("deck").transform.position;
+                deckPos.x = screenLeftPoint * 2;
+                GameObject.Find("deck").transform.position = deckPos;
             }
         }
 
@@ -1007,21 +1003,17 @@ public class setup : MonoBehaviour {
             }
             
             if (floorCard.gameObject.name != "J_clubs" && floorCard.gameObject.name != "J_diamonds" && floorCard.gameObject.name != "J_hearts" && floorCard.gameObject.name != "J_spades") {
-                var removeClubsPosX = screenLeftPoint - GameObject.Find("option_clubs").renderer.bounds.size.x;
                 var removeClubs = GameObject.Find("option_clubs").transform.position;
-                removeClubs.x = removeClubsPosX;
+                removeClubs.x = screenLeftPoint - GameObject.Find("option_clubs").renderer.bounds.size.x;
                 GameObject.Find("option_clubs").transform.position = removeClubs;
-                var removeDiamondsPosX = screenLeftPoint - GameObject.Find("option_diamonds").renderer.bounds.size.x;
                 var removeDiamonds = GameObject.Find("option_diamonds").transform.position;
-                removeDiamonds.x = removeDiamondsPosX;
+                removeDiamonds.x = screenLeftPoint - GameObject.Find("option_diamonds").renderer.bounds.size.x;
                 GameObject.Find("option_diamonds").transform.position = removeDiamonds;
-                var removeHeartsPosX = screenLeftPoint - GameObject.Find("option_hearts").renderer.bounds.size.x;
                 var removeHearts = GameObject.Find("option_hearts").transform.position;
-                removeHearts.x = removeHeartsPosX;
+                removeHearts.x = screenLeftPoint - GameObject.Find("option_hearts").renderer.bounds.size.x;
                 GameObject.Find("option_hearts").transform.position = removeHearts;
-                var removeSpadesPosX = screenLeftPoint - GameObject.Find("option_spades").renderer.bounds.size.x;
                 var removeSpades = GameObject.Find("option_spades").transform.position;
-                removeSpades.x = removeSpadesPosX;
+                removeSpades.x = screenLeftPoint - GameObject.Find("option_spades").renderer.bounds.size.x;
                 GameObject.Find("option_spades").transform.position = removeSpades;
             }
                         
@@ -1056,9 +1048,8 @@ public class setup : MonoBehaviour {
                         startTime = Time.time;
                         StartCoroutine(MoveCard(floorCard, startPoint, new Vector3(fPosX, fPosY, fPosZ), speed));
                         fPosZ -= 1;
-                        var backX = screenLeftPoint * 2;
                         var back = helperBack.transform.position;
-                        back.x = backX;
+                        back.x = screenLeftPoint * 2;
                         helperBack.transform.position = back;
                     
                         if (Search7InHand(humanHand) == 0) {
@@ -1102,10 +1093,9 @@ public class setup : MonoBehaviour {
                                 lastLetters.RemoveAt(i5);
                                 helperBack = (GameObject)backHand[i5];
                                 backHand.RemoveAt(i5);
-                                var backX2 = screenLeftPoint * 2;
-                                var back2 = helperBack.transform.position;
-                                back2.x = backX2;
-                                helperBack.transform.position = back2;
+                                var back = helperBack.transform.position;
+                                back.x = screenLeftPoint * 2;
+                                helperBack.transform.position = back;
                                 
                                 startPoint = new Vector3(cPosX, cPosY, cPosZ);
                                 startTime = Time.time;
@@ -1268,10 +1258,9 @@ public class setup : MonoBehaviour {
             StartCoroutine(ResultDelay(2));
             if (resultDelayOver) {
                 winner = "draw";
-                var draw7v2 = screenLeftPoint * 2;
-                var down2 = GameObject.Find("deck").transform.position;
-                down2.x = draw7v2;
-                GameObject.Find("deck").transform.position = down2;
+                var deckPos = GameObject.Find("deck").transform.position;
+                deckPos.x = screenLeftPoint * 2;
+                GameObject.Find("deck").transform.position = deckPos;
             }
         }
     }
