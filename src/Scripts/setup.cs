@@ -958,18 +958,18 @@ public class setup : MonoBehaviour {
 
         if (humanCardNumber == 0) {
             turn = -1;
-            StartCoroutine(ResultDelay(2));
+            StartCoroutine(ResultDelay(delay));
             if (resultDelayOver) winner = "human";
         }
         if (computerCardNumber == 0) {
             turn = -1;
-            StartCoroutine(ResultDelay(2));
+            StartCoroutine(ResultDelay(delay));
             if (resultDelayOver) winner = "computer";
         }
  
         if (totalCards == 52) {
             turn = -1;
-            StartCoroutine(ResultDelay(2));
+            StartCoroutine(ResultDelay(delay));
             if (resultDelayOver) {
                 winner = "draw";
                 var deckPos = GameObject.Find("deck").transform.position;
@@ -1244,18 +1244,18 @@ public class setup : MonoBehaviour {
 
         if (humanCardNumber == 0) {
             turn = -1;
-            StartCoroutine(ResultDelay(2));
+            StartCoroutine(ResultDelay(delay));
             if (resultDelayOver) winner = "human";
         }
         if (computerCardNumber == 0) {
             turn = -1;
-            StartCoroutine(ResultDelay(2));
+            StartCoroutine(ResultDelay(delay));
             if (resultDelayOver) winner = "computer";
         }
 
         if (totalCards == 52) {
             turn = -1;
-            StartCoroutine(ResultDelay(2));
+            StartCoroutine(ResultDelay(delay));
             if (resultDelayOver) {
                 winner = "draw";
                 var deckPos = GameObject.Find("deck").transform.position;
