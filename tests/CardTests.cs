@@ -25,7 +25,7 @@ public class CardTests
     }
 
     // Each card's own script: thrown on its suit or rank (a Jack on anything), refused elsewhere,
-    // and a card refused under a penalty is not thrown later on a card it doesn't match.
+    // and a card refused under a penalty, or thrown before, is not thrown later on a card it doesn't match.
     [Fact]
     public void Every_card_goes_only_on_its_suit_or_rank_and_not_under_a_penalty()
     {
@@ -51,6 +51,11 @@ public class CardTests
             game.Do("click " + card);
             if (rank == "J") game.Do("press " + suit);
             Assert.DoesNotContain(GameObject.Find(card), Enumerable.Range(0, setup.humanHand.length).Select(i => setup.humanHand[i]));
+            if (rank != "J")
+            {
+                game.Arrange(other, hand, computer); // dealt again after it was thrown: judged anew
+                Assert.Contains("Invalid move", game.Do("click " + card));
+            }
         }
     }
 

@@ -9,6 +9,7 @@ public class seven_hearts : UnityEngine.MonoBehaviour {
 	public IEnumerator OnMouseDown() {
 		if(setup.turn == 0) {
 			if(transform.position.y >= 0 == false) {
+				flag = false;
 				if(setup.floorCard == UnityEngine.GameObject.Find("7_spades") || setup.floorCard == UnityEngine.GameObject.Find("7_diamonds") || setup.floorCard == UnityEngine.GameObject.Find("7_clubs"))
 					flag = true;
 				if(setup.floorCard == UnityEngine.GameObject.Find("2_hearts"))

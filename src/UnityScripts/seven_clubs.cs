@@ -13,6 +13,7 @@ public class seven_clubs : MonoBehaviour
 	{
 		if (setup.turn == 0)
 			if (transform.position.y < 0) {
+				flag = false;
 				if (setup.floorCard == GameObject.Find ("7_spades") || setup.floorCard == GameObject.Find ("7_hearts") || setup.floorCard == GameObject.Find ("7_diamonds"))
 					flag = true;
 				if (setup.floorCard == GameObject.Find ("2_clubs"))
