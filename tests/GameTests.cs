@@ -130,6 +130,8 @@ public class GameTests
         game.Arrange("9_diamonds", new[] { "J_clubs", "K_spades" }, new[] { "5_clubs", "5_hearts" });
 
         Assert.Contains("buttons: clubs diamonds hearts spades", game.Do("click J_clubs"));
+        var jack = GameObject.Find("J_clubs").components.OfType<J_clubs>().Single();
+        Assert.Equal(new[] { 30f, 90f }, new[] { jack.clubsPos.x, jack.diamondsPos.x }); // pixels from the screen's left edge
         game.Do("press hearts");
 
         Assert.Equal("5_hearts", setup.floorCard.name);

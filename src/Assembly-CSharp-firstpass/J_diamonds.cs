@@ -57,16 +57,16 @@ public class J_diamonds : MonoBehaviour
 		screenRightPoint = Camera.main.ScreenToWorldPoint(new Vector3(Screen.width, 0f, 0f)).x;
 		screenBotPoint = Camera.main.ScreenToWorldPoint(new Vector3(0f, 0f, 0f)).y;
 		screenTopPoint = Camera.main.ScreenToWorldPoint(new Vector3(0f, Screen.height, 0f)).y;
-		posX = screenLeftPoint + 30f;
+		posX = 30f;
 		posY = Screen.height / 2 - 60f;
 		clubsPos = new Rect(posX, posY, 60f, 60f);
-		posX = screenLeftPoint + 90f;
+		posX = 90f;
 		posY = Screen.height / 2 - 60f;
 		diamondsPos = new Rect(posX, posY, 60f, 60f);
-		posX = screenLeftPoint + 30f;
+		posX = 30f;
 		posY = Screen.height / 2;
 		heartsPos = new Rect(posX, posY, 60f, 60f);
-		posX = screenLeftPoint + 90f;
+		posX = 90f;
 		posY = Screen.height / 2;
 		spadesPos = new Rect(posX, posY, 60f, 60f);
 	}

@@ -32,19 +32,19 @@ public class J_hearts : MonoBehaviour {
 		screenBotPoint = Camera.main.ScreenToWorldPoint(new Vector3(0,0,0)).y;
 		screenTopPoint = Camera.main.ScreenToWorldPoint(new Vector3(0,Screen.height,0)).y;
 	
-		posX = screenLeftPoint + 30;
+		posX = 30;
 		posY = (Screen.height/2)-60;
 		clubsPos = new Rect(posX, posY, 60, 60);
 	
-		posX = screenLeftPoint + 90;
+		posX = 90;
 		posY = (Screen.height/2)-60;
 		diamondsPos = new Rect(posX, posY, 60, 60);
 	
-		posX = screenLeftPoint + 30;
+		posX = 30;
 		posY = (Screen.height/2);
 		heartsPos = new Rect(posX, posY, 60, 60);
 	
-		posX = screenLeftPoint + 90;
+		posX = 90;
 		posY = (Screen.height/2);
 		spadesPos = new Rect(posX, posY, 60, 60);
 	}
