@@ -38,6 +38,14 @@ public class Game
         return Printed.Substring(start);
     }
 
+    // A tap on this object (or on none), then frame by frame, 10 s at most, until the condition holds.
+    public static void Frames(GameObject tapped, Func<bool> until)
+    {
+        Input.mouse = true;
+        Engine.Frame(tapped);
+        for (int frame = 0; frame < 300 && !until(); frame++) Engine.Frame(null);
+    }
+
     public static setup Setup { get { return GameObject.Find("deck").components.OfType<setup>().Single(); } }
 
     public static readonly string[] AllCards = new[] { "clubs", "diamonds", "hearts", "spades" }

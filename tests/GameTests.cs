@@ -42,8 +42,11 @@ public class GameTests
     {
         var game = Game.Dealt();
         game.Arrange("9_hearts", new[] { "2_hearts", "K_spades" }, new[] { "K_clubs", "2_clubs", "5_hearts" });
+        Vector3 inHand = GameObject.Find("2_clubs").transform.position;
 
-        game.Do("click 2_hearts");
+        Game.Frames(GameObject.Find("2_hearts"), () => setup.floorCard.name != "2_hearts");
+        Assert.Equal(inHand, GameObject.Find("2_clubs").transform.position); // it leaves from its place in the hand
+        game.Do("wait 0");
 
         Assert.Equal("2_clubs", setup.floorCard.name);
         Assert.Equal(new[] { "K_clubs", "5_hearts" }, new[] { Game.Setup.computerHandNames[0], Game.Setup.computerHandNames[1] });

@@ -1097,7 +1097,7 @@ public class setup : MonoBehaviour {
                                 back.x = screenLeftPoint * 2;
                                 helperBack.transform.position = back;
                                 
-                                startPoint = new Vector3(cPosX, cPosY, cPosZ);
+                                startPoint = floorCard.transform.position;
                                 startTime = Time.time;
                                 StartCoroutine(MoveCard(floorCard, startPoint, new Vector3(fPosX, fPosY, fPosZ), speed));
                                 fPosZ -= 1;
