@@ -1131,7 +1131,7 @@ public class tutorial : MonoBehaviour {
                   
                           card = GameObject.Find("4_clubs");
                           humanHand.RemoveAt(0);
-                                        startPoint = new Vector3(hPosX, hPosY, hPosZ);
+                                        startPoint = card.transform.position;
                                         startTime = Time.time;
                                         StartCoroutine(MoveCard(card, startPoint, new Vector3(fPosX, fPosY, fPosZ), speed));
                                         fPosZ = fPosZ - 1;
@@ -1161,7 +1161,7 @@ public class tutorial : MonoBehaviour {
                                         computerHand.RemoveAt(1);
                                         helperBack = (GameObject)backHand[1];
                                         backHand.RemoveAt(1);
-                                                      startPoint = new Vector3(cPosX, cPosY, cPosZ);
+                                                      startPoint = card.transform.position;
                                                       startTime = Time.time;
                                                       StartCoroutine(MoveCard(card, startPoint, new Vector3(fPosX, fPosY, fPosZ), speed));
                                                       fPosZ = fPosZ - 1;
@@ -1218,7 +1218,7 @@ public class tutorial : MonoBehaviour {
                                           computerHand.RemoveAt(2);
                                           helperBack = (GameObject)backHand[2];
                                           backHand.RemoveAt(2);
-                                                        startPoint = new Vector3(cPosX, cPosY, cPosZ);
+                                                        startPoint = card.transform.position;
                                                         startTime = Time.time;
                                                         StartCoroutine(MoveCard(card, startPoint, new Vector3(fPosX, fPosY, fPosZ), speed));
                                                         fPosZ = fPosZ - 1;
@@ -1238,7 +1238,7 @@ public class tutorial : MonoBehaviour {
                                                
                                                   card = GameObject.Find("J_spades");
                                                   humanHand.RemoveAt(3);
-                                                                startPoint = new Vector3(hPosX, hPosY, hPosZ);
+                                                                startPoint = card.transform.position;
                                                                 startTime = Time.time;
                                                                 StartCoroutine(MoveCard(card, startPoint, new Vector3(fPosX, fPosY, fPosZ), speed));
                                                                 fPosZ = fPosZ - 1;
@@ -1339,7 +1339,7 @@ public class tutorial : MonoBehaviour {
                                       computerHand.RemoveAt(1);
                                       helperBack = (GameObject)backHand[1];
                                       backHand.RemoveAt(1);
-                                                    startPoint = new Vector3(cPosX, cPosY, cPosZ);
+                                                    startPoint = card.transform.position;
                                                     startTime = Time.time;
                                                     StartCoroutine(MoveCard(card, startPoint, new Vector3(fPosX, fPosY, fPosZ), speed));
                                                     fPosZ = fPosZ - 1;
@@ -1375,7 +1375,7 @@ public class tutorial : MonoBehaviour {
                    
                                     card = GameObject.Find("8_hearts");
                                     humanHand.RemoveAt(1);
-                                                  startPoint = new Vector3(hPosX, hPosY, hPosZ);
+                                                  startPoint = card.transform.position;
                                                   startTime = Time.time;
                                                   StartCoroutine(MoveCard(card, startPoint, new Vector3(fPosX, fPosY, fPosZ), speed));
                                                   fPosZ = fPosZ - 1;
@@ -1401,7 +1401,7 @@ public class tutorial : MonoBehaviour {
                      
                                       card = GameObject.Find("2_hearts");
                                       humanHand.RemoveAt(1);
-                                                    startPoint = new Vector3(hPosX, hPosY, hPosZ);
+                                                    startPoint = card.transform.position;
                                                     startTime = Time.time;
                                                     StartCoroutine(MoveCard(card, startPoint, new Vector3(fPosX, fPosY, fPosZ), speed));
                                                     fPosZ = fPosZ - 1;
@@ -1465,7 +1465,7 @@ public class tutorial : MonoBehaviour {
                         computerHand.RemoveAt(0);
                         helperBack = (GameObject)backHand[0];
                         backHand.RemoveAt(0);
-                                      startPoint = new Vector3(cPosX, cPosY, cPosZ);
+                                      startPoint = card.transform.position;
                                       startTime = Time.time;
                                       StartCoroutine(MoveCard(card, startPoint, new Vector3(fPosX, fPosY, fPosZ), speed));
                                       fPosZ = fPosZ - 1;
@@ -1498,7 +1498,7 @@ public class tutorial : MonoBehaviour {
                  
                                 card = GameObject.Find("7_diamonds");
                                 humanHand.RemoveAt(1);
-                                                startPoint = new Vector3(hPosX, hPosY, hPosZ);
+                                                startPoint = card.transform.position;
                                                 startTime = Time.time;
                                                 StartCoroutine(MoveCard(card, startPoint, new Vector3(fPosX, fPosY, fPosZ), speed));
                                                 fPosZ = fPosZ - 1;
@@ -1591,7 +1591,7 @@ public class tutorial : MonoBehaviour {
                   
                                 card = GameObject.Find("10_diamonds");
                                 humanHand.RemoveAt(0);
-                                                startPoint = new Vector3(hPosX, hPosY, hPosZ);
+                                                startPoint = card.transform.position;
                                                 startTime = Time.time;
                                                 StartCoroutine(MoveCard(card, startPoint, new Vector3(fPosX, fPosY, fPosZ), speed));
                                                 fPosZ = fPosZ - 1;

@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -76,7 +77,11 @@ public class MenuTests
         var boxes = new System.Collections.Generic.HashSet<string> { step.Substring(step.IndexOf("box:")) };
         for (int tap = 1; tap <= 16; tap++)
         {
-            step = game.Do("tap");
+            var inHands = Game.AllCards.Where(card => GameObject.Find(card).transform.position.x > -100 && GameObject.Find(card).transform.position.y != 0)
+                .ToDictionary(card => card, card => GameObject.Find(card).transform.position);
+            Game.Frames(null, () => true);
+            foreach (var card in inHands) Assert.Equal(card.Value, GameObject.Find(card.Key).transform.position); // a card in a hand moves from where it is
+            step = game.Do("wait 0");
             Assert.StartsWith("[tutorial]", step.Substring(step.IndexOf('[')));
             boxes.Add(step.Substring(step.IndexOf("box:")));
             if (tap == 1) Assert.Contains("middle:  6_clubs deck\nbottom:  4_clubs 10_diamonds 8_hearts 2_hearts", step);
