@@ -25,6 +25,13 @@ public class MenuTests
     public void Tutorial_button_plays_other_and_loads_the_tutorial()
     {
         Assert.Contains("sound: other\n[tutorial]", new Game().Do("press tutorialButton"));
+
+        new Game();
+        GameObject.Find("menu").components.OfType<menu>().Single().other.length = 1; // a clip of a second
+        GUI.pressed = "tutorialButton";
+        float pressed = Time.time;
+        Game.Frames(null, () => Engine.scene == "tutorial");
+        Assert.True(Time.time >= pressed + 1, "the menu went before its click was heard");
     }
 
     [Fact]

@@ -14,7 +14,10 @@ namespace UnityEngine
 
     public class Texture : Object { }
 
-    public class AudioClip : Object { }
+    public class AudioClip : Object
+    {
+        public float length;
+    }
 
     public class GameObject : Object
     {

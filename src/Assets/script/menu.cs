@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections;
 
 [System.Serializable]
 public class menu : MonoBehaviour
@@ -68,14 +69,14 @@ public class menu : MonoBehaviour
         {
             audio.clip = other;
             audio.Play();
-            Application.LoadLevel("tutorial");
+            StartCoroutine(LoadAfterSound("tutorial"));
         }
 
         if (GUI.Button(rulesButtonPos, rulesButton))
         {
             audio.clip = other;
             audio.Play();
-            Application.LoadLevel("rules");
+            StartCoroutine(LoadAfterSound("rules"));
         }
 
         if (GUI.Button(rateButtonPos, rateButton))
@@ -83,5 +84,11 @@ public class menu : MonoBehaviour
 
         if (GUI.Button(quitButtonPos, quitButton))
             Application.Quit();
+    }
+
+    public IEnumerator LoadAfterSound(string level) // the click is heard before its scene goes
+    {
+        yield return new WaitForSeconds(audio.clip.length);
+        Application.LoadLevel(level);
     }
 }
